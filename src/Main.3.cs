@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using System.Data.SqlClient;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace InventoryManagementSystem
 {

@@ -1,7 +1,6 @@
+using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using System.Net.Mail;
 namespace InventoryManagementSystem
 {
@@ -14,5 +13,147 @@ namespace InventoryManagementSystem
         /// Static field shared by every Main instance; starts empty until a branch is set.
         /// </summary>
         static string bname = "";
+
+        /// <summary>
+        /// The menu renderer, the branch chosen in the branch menu and the database objects.
+        /// </summary>
+        ToolStripProfessionalRenderer ProRender = new ToolStripProfessionalRenderer(new MyProfessionalColorTable());
+        public int branchid;
+        public string branchname;
+        Class1 cls = new Class1();
+
+        public Main()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Makes the chosen branch the current one: its name becomes the caption and branchname,
+        /// its id is looked up in Branches, and only its item stays highlighted.
+        /// </summary>
+        private void MenuItemClickHandler(object sender, EventArgs e)
+        {
+            ToolStripMenuItem clicked = (ToolStripMenuItem)sender;
+            foreach (ToolStripItem item in fileToolStripMenuItem.DropDownItems)
+            {
+                item.BackColor = System.Drawing.SystemColors.Control;
+            }
+            clicked.BackColor = System.Drawing.Color.DarkGray;
+            branchname = clicked.Text;
+            fileToolStripMenuItem.Text = branchname;
+
+            cls.cmd.CommandText = "Select id from Branches where companyname=@companyname";
+            cls.cmd.Parameters.Clear();
+            cls.cmd.Parameters.AddWithValue("@companyname", branchname);
+            cls.con.Open();
+            branchid = int.Parse(cls.cmd.ExecuteScalar().ToString());
+            cls.con.Close();
+        }
+
+        private void newPurchaseOrderToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ActiveMdiChild.Close();
+            }
+            catch
+            {
+            }
+            panel2.Visible = false;
+            linkLabel8.Visible = false;
+            foreach (Form item in MdiChildren)
+            {
+                if (item.GetType() == typeof(NewPurchaseOrder))
+                {
+                    item.Focus();
+                    return;
+                }
+            }
+            NewPurchaseOrder newpurchaseorder = new NewPurchaseOrder();
+            newpurchaseorder.MdiParent = this;
+            newpurchaseorder.WindowState = FormWindowState.Maximized;
+            newpurchaseorder.Show();
+        }
+
+        private void newCustomerToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ActiveMdiChild.Close();
+            }
+            catch
+            {
+            }
+            panel2.Visible = false;
+            linkLabel8.Visible = false;
+            foreach (Form item in MdiChildren)
+            {
+                if (item.GetType() == typeof(AddCustomer))
+                {
+                    item.Focus();
+                    return;
+                }
+            }
+            AddCustomer newcustomer = new AddCustomer();
+            newcustomer.cust(branchid);
+            newcustomer.MdiParent = this;
+            newcustomer.Show();
+        }
+
+        private void newVendorToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ActiveMdiChild.Close();
+            }
+            catch
+            {
+            }
+            panel2.Visible = false;
+            linkLabel8.Visible = false;
+            foreach (Form item in MdiChildren)
+            {
+                if (item.GetType() == typeof(AddVendor))
+                {
+                    item.Focus();
+                    return;
+                }
+            }
+            AddVendor newvendor = new AddVendor();
+            newvendor.MdiParent = this;
+            newvendor.Show();
+        }
+
+        private void modifyVendorToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ActiveMdiChild.Close();
+            }
+            catch
+            {
+            }
+            panel2.Visible = false;
+            linkLabel8.Visible = false;
+            foreach (Form item in MdiChildren)
+            {
+                if (item.GetType() == typeof(SearchVendor))
+                {
+                    item.Focus();
+                    return;
+                }
+            }
+            SearchVendor searchvendor = new SearchVendor();
+            searchvendor.MdiParent = this;
+            searchvendor.Show();
+        }
+
+        private void allitemsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Reports frm_rep = new Reports();
+            // The first flag is set, which selects the all-items report.
+            frm_rep.checkreport(true, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false);
+            frm_rep.Show();
+        }
     }
 }

@@ -1088,7 +1088,7 @@ namespace InventoryManagementSystem
 
             panel2.Visible = false;
             linkLabel8.Visible = false;
-            this.newItemToolStripMenuItem_Click(sender, e);
+            this.createItemToolStripMenuItem_Click(sender, e);
         }
 
         private void linkLabel3_Click(object sender, EventArgs e)
@@ -1101,7 +1101,7 @@ namespace InventoryManagementSystem
 
             panel2.Visible = false;
             linkLabel8.Visible = false;
-            this.newItemToolStripMenuItem_Click(sender, e);
+            this.createItemToolStripMenuItem_Click(sender, e);
         }
 
         private void linknewproduct_Click(object sender, EventArgs e)
@@ -1114,7 +1114,7 @@ namespace InventoryManagementSystem
 
             panel2.Visible = false;
             linkLabel8.Visible = false;
-            this.newItemToolStripMenuItem_Click(sender, e);
+            this.createItemToolStripMenuItem_Click(sender, e);
         }
 
         private void linkprodclist_Click(object sender, EventArgs e)
@@ -1127,7 +1127,7 @@ namespace InventoryManagementSystem
 
             panel2.Visible = false;
             linkLabel8.Visible = false;
-            this.modifyItemToolStripMenuItem_Click(sender, e);
+            this.listOfItemsToolStripMenuItem_Click(sender, e);
         }
 
         private void linkLabel4_Click(object sender, EventArgs e)

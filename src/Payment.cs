@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace InventoryManagementSystem
+{
+    public partial class Payment : Form
+    {
+        public Payment()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -28,19 +28,167 @@ namespace InventoryManagementSystem
         /// </summary>
         private void InitializeComponent()
         {
+            this.label1 = new System.Windows.Forms.Label();
+            this.cmbitem = new System.Windows.Forms.ComboBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.txtdesc = new System.Windows.Forms.TextBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.txtqty = new System.Windows.Forms.TextBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.txtprice = new System.Windows.Forms.TextBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.lblamount = new System.Windows.Forms.Label();
+            this.btnOK = new System.Windows.Forms.Button();
+            this.btnCancel = new System.Windows.Forms.Button();
             this.SuspendLayout();
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(12, 15);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(27, 13);
+            this.label1.TabIndex = 0;
+            this.label1.Text = "Item";
+            // 
+            // cmbitem
+            // 
+            this.cmbitem.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbitem.Location = new System.Drawing.Point(90, 12);
+            this.cmbitem.Name = "cmbitem";
+            this.cmbitem.Size = new System.Drawing.Size(200, 21);
+            this.cmbitem.TabIndex = 1;
+            this.cmbitem.SelectedIndexChanged += new System.EventHandler(this.cmbitem_SelectedIndexChanged);
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(12, 42);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(60, 13);
+            this.label2.TabIndex = 2;
+            this.label2.Text = "Description";
+            // 
+            // txtdesc
+            // 
+            this.txtdesc.Location = new System.Drawing.Point(90, 39);
+            this.txtdesc.Name = "txtdesc";
+            this.txtdesc.Size = new System.Drawing.Size(200, 20);
+            this.txtdesc.TabIndex = 3;
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(12, 68);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(46, 13);
+            this.label3.TabIndex = 4;
+            this.label3.Text = "Quantity";
+            // 
+            // txtqty
+            // 
+            this.txtqty.Location = new System.Drawing.Point(90, 65);
+            this.txtqty.Name = "txtqty";
+            this.txtqty.Size = new System.Drawing.Size(100, 20);
+            this.txtqty.TabIndex = 5;
+            this.txtqty.TextChanged += new System.EventHandler(this.txtqty_TextChanged);
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(12, 94);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(31, 13);
+            this.label4.TabIndex = 6;
+            this.label4.Text = "Price";
+            // 
+            // txtprice
+            // 
+            this.txtprice.Location = new System.Drawing.Point(90, 91);
+            this.txtprice.Name = "txtprice";
+            this.txtprice.Size = new System.Drawing.Size(100, 20);
+            this.txtprice.TabIndex = 7;
+            this.txtprice.TextChanged += new System.EventHandler(this.txtqty_TextChanged);
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(12, 120);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(43, 13);
+            this.label5.TabIndex = 8;
+            this.label5.Text = "Amount";
+            // 
+            // lblamount
+            // 
+            this.lblamount.AutoSize = true;
+            this.lblamount.Location = new System.Drawing.Point(90, 120);
+            this.lblamount.Name = "lblamount";
+            this.lblamount.Size = new System.Drawing.Size(13, 13);
+            this.lblamount.TabIndex = 9;
+            this.lblamount.Text = "0";
+            // 
+            // btnOK
+            // 
+            this.btnOK.Location = new System.Drawing.Point(134, 145);
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Size = new System.Drawing.Size(75, 23);
+            this.btnOK.TabIndex = 10;
+            this.btnOK.Text = "OK";
+            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.Location = new System.Drawing.Point(215, 145);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(75, 23);
+            this.btnCancel.TabIndex = 11;
+            this.btnCancel.Text = "Cancel";
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // InvoiceLineItems
             // 
+            this.AcceptButton = this.btnOK;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(400, 300);
+            this.CancelButton = this.btnCancel;
+            this.ClientSize = new System.Drawing.Size(304, 180);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.cmbitem);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.txtdesc);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.txtqty);
+            this.Controls.Add(this.label4);
+            this.Controls.Add(this.txtprice);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.lblamount);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.btnCancel);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
             this.Name = "InvoiceLineItems";
-            this.Text = "InvoiceLineItems";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Item";
             this.ResumeLayout(false);
+            this.PerformLayout();
 
         }
 
         #endregion
+
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.ComboBox cmbitem;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TextBox txtdesc;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.TextBox txtqty;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.TextBox txtprice;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label lblamount;
+        private System.Windows.Forms.Button btnOK;
+        private System.Windows.Forms.Button btnCancel;
     }
 }

@@ -97,7 +97,7 @@ namespace InventoryManagementSystem
                 da1.Fill(ds, "Itemdetails");
                 bsitem.DataSource = ds;
                 bsitem.DataMember = "Itemdetails";
-                txtdate.Text = DateTime.Now.ToString();
+                txtdate.Text = DateTime.Now.ToShortDateString();
                 
                 da2.Fill(ds, "Customers");
                 bscust.DataSource = ds;
@@ -109,9 +109,7 @@ namespace InventoryManagementSystem
 
 
                 // These hidden labels follow the current customer in bscust. Their text feeds the
-                // address block built below and rebuilt whenever lblcustid changes.
-                lblcustid.DataBindings.Add("Text", bscust, "CustomerID");
-                
+                // address block built below and rebuilt whenever lblcustid, bound last, changes.
                 lblfname.DataBindings.Add("Text", bscust, "FName");
                 lbllname.DataBindings.Add("Text", bscust, "LName");
 
@@ -121,6 +119,7 @@ namespace InventoryManagementSystem
                 lblcountry.DataBindings.Add("Text", bscust, "MailCountry");
                 lblzipcode.DataBindings.Add("Text", bscust, "MailZip");
                 lblemail.DataBindings.Add("Text", bscust, "Email");
+                lblcustid.DataBindings.Add("Text", bscust, "CustomerID");
 
                 lbladdcust.Text = lblfname.Text + "  " + lbllname.Text + System.Environment.NewLine + lbladdress.Text + System.Environment.NewLine + lblcity.Text + " " + lblstate.Text + System.Environment.NewLine + lblcountry.Text + " " + lblzipcode.Text + System.Environment.NewLine + lblemail.Text;
 
@@ -201,7 +200,7 @@ namespace InventoryManagementSystem
             OleDbDataAdapter da2 = new OleDbDataAdapter("Select * from Customers where branchid=@branchid", con);
             da2.SelectCommand.Parameters.AddWithValue("@branchid", bid);
             
-            txtdate.Text = DateTime.Now.ToString();
+            txtdate.Text = DateTime.Now.ToShortDateString();
 
             da2.Fill(ds, "Customers");
             bscust.DataSource = ds;
@@ -217,7 +216,6 @@ namespace InventoryManagementSystem
             // Bindings must be cleared before re-adding them, because binding the same property
             // twice throws.
             lblcustid.DataBindings.Clear();
-            lblcustid.DataBindings.Add("Text", bscust, "CustomerID");
 
             lblfname.DataBindings.Clear();
             lbllname.DataBindings.Clear();
@@ -231,6 +229,15 @@ namespace InventoryManagementSystem
 
             cmbCustomername.DataBindings.Clear();
             cmbCustomername.DataBindings.Clear();
+            lblfname.DataBindings.Add("Text", bscust, "FName");
+            lbllname.DataBindings.Add("Text", bscust, "LName");
+            lbladdress.DataBindings.Add("Text", bscust, "MailAddress");
+            lblcity.DataBindings.Add("Text", bscust, "Mailcity");
+            lblstate.DataBindings.Add("Text", bscust, "MailState");
+            lblcountry.DataBindings.Add("Text", bscust, "MailCountry");
+            lblzipcode.DataBindings.Add("Text", bscust, "MailZip");
+            lblemail.DataBindings.Add("Text", bscust, "Email");
+            lblcustid.DataBindings.Add("Text", bscust, "CustomerID");
 
             
         }
@@ -248,10 +255,10 @@ namespace InventoryManagementSystem
             DialogResult drr = select.ShowDialog();
 
 
+            // The value is the number that the CustomerID member holds. If no match is found,
+            // no customer is selected.
+            cmbCustomername.SelectedValue = select.cid();
             lblcustid.Text= select.cid().ToString();
-            // The value is set as a string to match the CustomerID member. If no match is found,
-            // the selection does not change.
-            cmbCustomername.SelectedValue = select.cid().ToString();
             
         }
 
@@ -271,8 +278,8 @@ namespace InventoryManagementSystem
             int loopcnt = 0;
             int number;
             String str, tmpStr = "", result = "";
-            String[] words = { "Zero", "One", "Two", "Three", "Four", "Five", "Six", "Seven", "Eight", "Nine", "Ten", "Eleven ", "Twelve ", "Thirteen ", "Fourteen ", "Fifteen ", "Sixteen ", "Seventeen ", "Eighteen ", "Nineteen " };
-            String[] tens1 = { " Zero ", " Ten ", " Twenty ", " Thirty ", " Forty ", " Fifty ", " Sixty ", " Seventy ", " Eighty ", " Ninety " };
+            String[] words = { "Zero", "One", "Two", "Three", "Four", "Five", "Six", "Seven", "Eight", "Nine", "Ten", "Eleven", "Twelve", "Thirteen", "Fourteen", "Fifteen", "Sixteen", "Seventeen", "Eighteen", "Nineteen" };
+            String[] tens1 = { "Zero", "Ten", "Twenty", "Thirty", "Forty", "Fifty", "Sixty", "Seventy", "Eighty", "Ninety" };
             String[] scaleText = { "", "Thousand", "Lakh", "Crore", "Trillion", "Quadrillion", "Quintillion" };
             bool isNegative = false;
             if (inputNum < 0)
@@ -347,8 +354,8 @@ namespace InventoryManagementSystem
 
                 for (int i = 0; i <= dgv1.Rows.Count - 1; i++)
                 {
-                    // This reads column index 5, which is the Price column. Amount is index 6.
-                    string j = dgv1[5, i].Value.ToString();
+                    // Column index 6 is the Amount column.
+                    string j = dgv1[6, i].Value.ToString();
                     tot += decimal.Parse(j);
                 }
             }
@@ -385,7 +392,7 @@ namespace InventoryManagementSystem
         {
             try
             {
-                tid = int.Parse(dgv1[this.dgv1.Columns[4].Index, this.dgv1.CurrentCell.RowIndex].Value.ToString());
+                tid = int.Parse(dgv1[this.dgv1.Columns[1].Index, this.dgv1.CurrentCell.RowIndex].Value.ToString());
                 
                 tname = dgv1[this.dgv1.Columns[2].Index, this.dgv1.CurrentCell.RowIndex].Value.ToString();
                 de = dgv1[this.dgv1.Columns[3].Index, this.dgv1.CurrentCell.RowIndex].Value.ToString();

@@ -40,7 +40,8 @@ namespace InventoryManagementSystem
                     csv.SetDelimiters(",");
                     string[] columns = csv.ReadFields();
                     cls.con.Open();
-                    // The column types tell which values are pictures, written as Base64 text.
+                    // The file holds every value as text: each is converted to its column's type, a
+                    // picture from Base64.
                     cls.cmd.CommandText = "select * from [" + cmbtable.Text + "] where 1=0";
                     cls.dr = cls.cmd.ExecuteReader();
                     Type[] types = new Type[columns.Length];
@@ -53,7 +54,7 @@ namespace InventoryManagementSystem
                         string[] fields = csv.ReadFields();
                         cls.cmd.Parameters.Clear();
                         for (int i = 0; i < columns.Length; i++)
-                            cls.cmd.Parameters.AddWithValue("@" + columns[i], fields[i] == "" ? DBNull.Value : types[i] == typeof(byte[]) ? Convert.FromBase64String(fields[i]) : (object)fields[i]);
+                            cls.cmd.Parameters.AddWithValue("@" + columns[i], fields[i] == "" ? DBNull.Value : types[i] == typeof(byte[]) ? Convert.FromBase64String(fields[i]) : Convert.ChangeType(fields[i], types[i]));
                         cls.cmd.ExecuteNonQuery();
                         count++;
                     }

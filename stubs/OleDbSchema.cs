@@ -9,7 +9,7 @@ namespace System.Data.OleDb
             var table = new DataTable();
             using (var c = connection.sqlite.CreateCommand())
             {
-                c.CommandText = "select name as TABLE_NAME, 'TABLE' as TABLE_TYPE from sqlite_master where type = 'table' and name not like 'sqlite%' order by name";
+                c.CommandText = "select name as TABLE_NAME, 'TABLE' as TABLE_TYPE from sqlite_master where type = 'table' and name not like 'sqlite%' order by name collate nocase";
                 using (var r = c.ExecuteReader()) table.Load(r);
             }
             return table;

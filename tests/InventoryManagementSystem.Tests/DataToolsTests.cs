@@ -108,5 +108,18 @@ namespace InventoryManagementSystem.Tests
             Assert.Equal(rows, TestDb.Rows(query));
             main.Close();
         }
+
+        [Fact]
+        public void ImportStoresEachValueAsItsColumnHoldsIt()
+        {
+            string dir = TestDb.Fresh(), csv = Path.Combine(dir, "pay.csv");
+            File.WriteAllText(csv, "Invoiceno,PaymentDate,Amount\n\"7\",\"" + new System.DateTime(2024, 3, 5) + "\",\"12.5\"\n");
+            var main = Open();
+            Click(main, "toolStripMenuItem3");
+            Ui.Get<ComboBox>(main.ActiveMdiChild, "cmbtable").SelectedItem = "SalesPayment";
+            Ui.Run(() => Ui.Get<Button>(main.ActiveMdiChild, "btnimport").PerformClick(), f => Pick(f, csv));
+            Assert.Equal(new object[] { "7", new System.DateTime(2024, 3, 5), 12.5f }, TestDb.Rows("select Invoiceno, PaymentDate, Amount from SalesPayment")[0]);
+            main.Close();
+        }
     }
 }

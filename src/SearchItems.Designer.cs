@@ -28,19 +28,37 @@ namespace InventoryManagementSystem
         /// </summary>
         private void InitializeComponent()
         {
+            this.dgvitems = new System.Windows.Forms.DataGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvitems)).BeginInit();
             this.SuspendLayout();
+            // 
+            // dgvitems
+            // 
+            this.dgvitems.AllowUserToAddRows = false;
+            this.dgvitems.AllowUserToDeleteRows = false;
+            this.dgvitems.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvitems.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvitems.Name = "dgvitems";
+            this.dgvitems.ReadOnly = true;
+            this.dgvitems.TabIndex = 0;
             // 
             // SearchItems
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(400, 300);
+            this.ClientSize = new System.Drawing.Size(700, 350);
+            this.Controls.Add(this.dgvitems);
             this.Name = "SearchItems";
-            this.Text = "SearchItems";
+            this.Text = "List of Items";
+            this.Load += new System.EventHandler(this.SearchItems_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvitems)).EndInit();
             this.ResumeLayout(false);
+            this.PerformLayout();
 
         }
 
         #endregion
+
+        private System.Windows.Forms.DataGridView dgvitems;
     }
 }

@@ -28,19 +28,38 @@ namespace InventoryManagementSystem
         /// </summary>
         private void InitializeComponent()
         {
+            this.dgvBalance = new System.Windows.Forms.DataGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvBalance)).BeginInit();
             this.SuspendLayout();
+            // 
+            // dgvBalance
+            // 
+            this.dgvBalance.AllowUserToAddRows = false;
+            this.dgvBalance.AllowUserToDeleteRows = false;
+            this.dgvBalance.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvBalance.ReadOnly = true;
+            this.dgvBalance.Location = new System.Drawing.Point(12, 12);
+            this.dgvBalance.Name = "dgvBalance";
+            this.dgvBalance.Size = new System.Drawing.Size(330, 307);
+            this.dgvBalance.TabIndex = 0;
             // 
             // Balance
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(400, 300);
+            this.ClientSize = new System.Drawing.Size(354, 331);
+            this.Controls.Add(this.dgvBalance);
             this.Name = "Balance";
-            this.Text = "Balance";
+            this.Text = "Balance as per Ledger";
+            this.Load += new System.EventHandler(this.Balance_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvBalance)).EndInit();
             this.ResumeLayout(false);
+            this.PerformLayout();
 
         }
 
         #endregion
+
+        private System.Windows.Forms.DataGridView dgvBalance;
     }
 }

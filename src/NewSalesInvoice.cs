@@ -42,6 +42,8 @@ namespace InventoryManagementSystem
 
         private void NewSalesInvoice_Load(object sender, EventArgs e)
         {
+            // Mono stacks the grid beneath panel3 when an empty AutoSize label comes before it.
+            dgv1.BringToFront();
             // Setting index 1 fires the combo box handler, which loads the service tax rate and
             // runs the totals before the branch and discount queries below.
             comboBox1.SelectedIndex = 1;

@@ -133,16 +133,14 @@ namespace InventoryManagementSystem
                     {
                         int tempshipping = 0;
                         txtshipping.Text = tempshipping.ToString();
-                        // int.Parse accepts whole numbers only. An amount such as "450.5" throws
-                        // here and ends the whole calculation.
-                        float t = int.Parse(tempstr) - tempshipping;
+                        float t = float.Parse(tempstr) - tempshipping;
                         total = (float)(total + t);
                     }
                     else
                     {
                         int tempshipping = 0;
                         txtshipping.Text = tempshipping.ToString();
-                        float t = int.Parse(tempstr) - tempshipping;
+                        float t = float.Parse(tempstr) - tempshipping;
                         total = (float)(total + t);
                     }
                     lblsubtotal.Text = total.ToString();
@@ -264,12 +262,12 @@ namespace InventoryManagementSystem
                 lblwords.DataBindings.Add("Text", bsPurOrder, "TotalWords");
                 lblsubtotal.DataBindings.Add("Text", bsPurOrder, "SubTotal");
 
+                comtaxingscheme.DataBindings.Add("Text", bsPurOrder, "TaxingScheme");
+                comboBox1.DataBindings.Add("Text", bsPurOrder, "PayementMethod");
                 txtaddress.DataBindings.Add("Text", bsPurOrder, "MailAddress");
                 txtcontact.DataBindings.Add("Text", bsPurOrder, "Mobile");
                 location.DataBindings.Add("Text", bsPurOrder, "MailCity");
                 txtphone.DataBindings.Add("Text", bsPurOrder, "Phone");
-                comtaxingscheme.DataBindings.Add("Text", bsPurOrder, "TaxingScheme");
-                comboBox1.DataBindings.Add("Text", bsPurOrder, "PayementMethod");
 
                 daven.Fill(ds, "Vendors");
             }
@@ -281,6 +279,8 @@ namespace InventoryManagementSystem
             // Column 0 holds ItemID. It is hidden but still read by index in the edit and delete
             // handlers.
             dgv1.Columns[0].Visible = false;
+            shipadd.filldatapurship(int.Parse(accountno));
+            nt.filldatapur(int.Parse(accountno));
         }
         //a function here which converts amount into words.
         public string IntegerToWords(long inputNum)
@@ -399,14 +399,14 @@ namespace InventoryManagementSystem
                     {
                         int tempshipping = 0;
                         txtshipping.Text = tempshipping.ToString();
-                        float t = int.Parse(temp) - tempshipping;
+                        float t = float.Parse(temp) - tempshipping;
                         subtot = subtot + t;
                     }
                     else
                     {
                         decimal tempshipping = 0;
                         txtshipping.Text = tempshipping.ToString();
-                        float t = int.Parse(temp) - (float)tempshipping;
+                        float t = float.Parse(temp) - (float)tempshipping;
                         subtot = (float)(subtot + t);
                     }
 
@@ -478,7 +478,7 @@ namespace InventoryManagementSystem
             // Both the id label and the combo take the vendor chosen in the search dialog. Setting
             // SelectedValue also changes the order's bound VendorId.
             lblvid.Text = sv.vid().ToString();
-            cmbvendorname.SelectedValue = sv.vid().ToString();
+            cmbvendorname.SelectedValue = sv.vid();
         }
 
         public void vid(int id)
@@ -576,11 +576,15 @@ namespace InventoryManagementSystem
 
                 myOleDbCommand.ExecuteNonQuery();
                 //Items are stock Refeshing
+                dgv1.DataSource = null;
                 ds.Clear();
                 daPurchaseOrder.Fill(ds, "PurchaseOrder");
                 daPurOrderDetails.Fill(ds, "PurchaseOrderDetails");
                 davendors.Fill(ds, "Vendors");
                 daitems.Fill(ds, "Items");
+                dgv1.DataSource = bsPoDetails;
+                dgv1.Columns[0].Visible = false;
+                bsPurOrder.ResetCurrentItem();
                 subtot = 0;
                 try
                 {
@@ -591,14 +595,14 @@ namespace InventoryManagementSystem
                         {
                             int tempshipping = 0;
                             txtshipping.Text = tempshipping.ToString();
-                            float t = int.Parse(temp) - tempshipping;
+                            float t = float.Parse(temp) - tempshipping;
                             subtot = subtot + t;
                         }
                         else
                         {
                             int tempshipping = 0;
                             txtshipping.Text = tempshipping.ToString();
-                            float t = int.Parse(temp) - tempshipping;
+                            float t = float.Parse(temp) - tempshipping;
                             subtot = subtot + t;
                         }
                         lblsubtotal.Text = subtot.ToString();
@@ -701,7 +705,7 @@ namespace InventoryManagementSystem
 
                 myOleDbCommand.Parameters.Clear();
 
-                parameter = new OleDbParameter("@Stocked", poitem.qty());
+                parameter = new OleDbParameter("@Stocked", poitem.qty() - q);
                 myOleDbCommand.Parameters.Add(parameter);
                 // Stock moves by the change in quantity rather than the full quantity. For
                 // example, going from 5 to 8 adds 3.
@@ -740,11 +744,15 @@ namespace InventoryManagementSystem
                 cls.con.Close();
                 // The DataSet is refilled so the grid shows the edited line before the totals are
                 // recomputed and saved.
+                dgv1.DataSource = null;
                 ds.Clear();
                 daPurchaseOrder.Fill(ds, "PurchaseOrder");
                 daPurOrderDetails.Fill(ds, "PurchaseOrderDetails");
                 davendors.Fill(ds, "Vendors");
                 daitems.Fill(ds, "Items");
+                dgv1.DataSource = bsPoDetails;
+                dgv1.Columns[0].Visible = false;
+                bsPurOrder.ResetCurrentItem();
 
                 updatestatus();
                 CalcTaxes();
@@ -800,9 +808,9 @@ namespace InventoryManagementSystem
 
                     cls.cmd.ExecuteNonQuery();
 
-                    // The grid row is removed directly, so the sum below excludes it without a
-                    // reload.
-                    dgv1.Rows.RemoveAt(dgv1.CurrentCell.RowIndex);
+                    // The line is removed from the grid's binding source, so the sum below
+                    // excludes it without a reload.
+                    bsPoDetails.RemoveAt(dgv1.CurrentCell.RowIndex);
 
                     OleDbConnection myOleDbConnection = null;
                     OleDbCommand myOleDbCommand = null;
@@ -840,14 +848,14 @@ namespace InventoryManagementSystem
                         {
                             n = 0;
                             txtshipping.Text = n.ToString();
-                            subtotal = int.Parse(temp) - n;
+                            subtotal = float.Parse(temp) - n;
                             subtot = subtot + subtotal;
                         }
                         else
                         {
                             n = 0;
                             txtshipping.Text = n.ToString();
-                            subtotal = int.Parse(temp) - n;
+                            subtotal = float.Parse(temp) - n;
                             subtot = subtot + subtotal;
                         }
                         lblsubtotal.Text = subtot.ToString();
@@ -1017,11 +1025,9 @@ namespace InventoryManagementSystem
                 myOleDbCommand.Parameters.Clear();
                 parameter = new OleDbParameter("@VendorId", cmbvendorname.SelectedValue.ToString());
                 myOleDbCommand.Parameters.Add(parameter);
-                // The PurchaseDate parameter is only added when a required date has been entered.
-                // When it is added, it takes today's date, not the date shown in txtdate.
-                if (txtrdate.Text != "")
+                // The PurchaseDate parameter takes the date shown in txtdate.
                 {
-                    parameter = new OleDbParameter("@PurchaseDate", System.DateTime.Now.ToShortDateString());
+                    parameter = new OleDbParameter("@PurchaseDate", txtdate.Text);
                     myOleDbCommand.Parameters.Add(parameter);
                 }
                 parameter = new OleDbParameter("@RequiredDate", txtrdate.Text);

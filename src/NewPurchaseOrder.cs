@@ -21,7 +21,7 @@ namespace InventoryManagementSystem
         private int s;
         private string s1;
         private static string n;
-        private int q, r, a;
+        private int q; private float r, a;
         private string qty, rate, amt;
         private float subtot;
 
@@ -42,8 +42,8 @@ namespace InventoryManagementSystem
             da1.Fill(ds, "Items");
             bsitem.DataSource = ds;
             bsitem.DataMember = "Items";
-            txtdate.Text = DateTime.Now.ToString();
-            txtrdate.Text = DateTime.Now.ToString();
+            txtdate.Text = DateTime.Now.ToShortDateString();
+            txtrdate.Text = DateTime.Now.ToShortDateString();
             da.Fill(ds, "Vendors");
             bsvendor.DataSource = ds;
             bsvendor.DataMember = "Vendors";
@@ -244,8 +244,8 @@ namespace InventoryManagementSystem
             da1.Fill(ds, "Items");
             bsitem.DataSource = ds;
             bsitem.DataMember = "Items";
-            txtdate.Text = DateTime.Now.ToString();
-            txtrdate.Text = DateTime.Now.ToString();
+            txtdate.Text = DateTime.Now.ToShortDateString();
+            txtrdate.Text = DateTime.Now.ToShortDateString();
             da.Fill(ds, "Vendors");
             bsvendor.DataSource = ds;
             bsvendor.DataMember = "Vendors";
@@ -286,7 +286,7 @@ namespace InventoryManagementSystem
             newvendor.srv(true);
             newvendor.ShowDialog();
             label7.Text = newvendor.vid().ToString();
-            cmbvendorname.SelectedValue = newvendor.vid().ToString();
+            cmbvendorname.SelectedValue = newvendor.vid();
         }
 
         public void vid(int id)
@@ -387,8 +387,8 @@ namespace InventoryManagementSystem
             {
                 n = dgv1[dgv1.Columns[1].Index, dgv1.CurrentCell.RowIndex].Value.ToString();
                 q = int.Parse(dgv1[dgv1.Columns[2].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
-                r = int.Parse(dgv1[dgv1.Columns[3].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
-                a = int.Parse(dgv1[dgv1.Columns[4].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
+                r = float.Parse(dgv1[dgv1.Columns[3].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
+                a = float.Parse(dgv1[dgv1.Columns[4].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
                 poitem.filldataedit(n, q, r, a);
                 poitem.ShowDialog();
                 dgv1.Rows.RemoveAt(dgv1.CurrentRow.Index);
@@ -589,12 +589,12 @@ namespace InventoryManagementSystem
                 cls.cmd.Parameters.Add("@Tg_Tax2_TaxShipping", OleDbType.Boolean);
                 cls.cmd.Parameters.Add("@Tg_Tax2_TaxPrimary", OleDbType.Boolean);
                 cls.cmd.Parameters.Add("@Tg_Tax2_Applies", OleDbType.Boolean);
-                cls.cmd.Parameters.Add("@Total", OleDbType.Currency);
+                cls.cmd.Parameters.Add("@SubTotal", OleDbType.Currency);
                 cls.cmd.Parameters.Add("@Tax1", OleDbType.Currency);
                 cls.cmd.Parameters.Add("@Tax2", OleDbType.Currency);
                 cls.cmd.Parameters.Add("@Ship_Charge", OleDbType.Currency);
                 cls.cmd.Parameters.Add("@Additional_Charge", OleDbType.Currency);
-                cls.cmd.Parameters.Add("@SubTotal", OleDbType.Currency);
+                cls.cmd.Parameters.Add("@Total", OleDbType.Currency);
                 cls.cmd.Parameters.Add("@Notes", OleDbType.VarChar);
                 cls.cmd.Parameters.Add("@rorder", OleDbType.Boolean);
                 cls.cmd.Parameters.Add("@Tax_Excise", OleDbType.Currency);
@@ -690,6 +690,8 @@ namespace InventoryManagementSystem
                     param1 = new OleDbParameter("@Stocked", dgv1[2, i].Value.ToString());
                     myComm.Parameters.Add(param1);
                     myComm.Parameters.Add(new OleDbParameter("@ItemID", dgv1[0, i].Value.ToString()));
+                    myComm.ExecuteNonQuery();
+                    myConn.Close();
                 }
             }
             catch

@@ -24,7 +24,6 @@ namespace InventoryManagementSystem
             DataTable dtvendors = new DataTable();
             OleDbDataAdapter da = new OleDbDataAdapter("Select VendorID,Company from Vendors where Active='1'", cls.con);
             da.Fill(dtvendors);
-            dgv1.DataSource = dt;
             cmbvendor.DisplayMember = "Company";
             cmbvendor.ValueMember = "VendorID";
             cmbvendor.DataSource = dtvendors;
@@ -36,6 +35,7 @@ namespace InventoryManagementSystem
             OleDbDataAdapter da = new OleDbDataAdapter("Select FileName,FilePath from VendorFileAttach where VendorID=@VendorID", cls.con);
             da.SelectCommand.Parameters.Add("@VendorID", OleDbType.Integer).Value = cmbvendor.SelectedValue;
             da.Fill(dt);
+            dgv1.DataSource = dt;
         }
 
         private void btnOK_Click(object sender, EventArgs e)

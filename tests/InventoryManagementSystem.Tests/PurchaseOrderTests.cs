@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -24,16 +23,17 @@ namespace InventoryManagementSystem.Tests
             return main;
         }
 
-        static T Open<T>(Main main, string handler) where T : Form
+        // Clicks the entry of Main's menu and returns the screen it opens.
+        static T Open<T>(Main main, string entry) where T : Form
         {
-            typeof(Main).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { null, EventArgs.Empty });
+            main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Select(m => m.DropDownItems[entry]).First(i => i != null).PerformClick();
             return main.MdiChildren.OfType<T>().Single();
         }
 
         // Opens an order from SearchPurchaseOrder as the Purchase menu entry does, and presses its button.
-        static ModifyPurchaseOrder FromList(Main main, string handler)
+        static ModifyPurchaseOrder FromList(Main main, string entry)
         {
-            var list = Open<SearchPurchaseOrder>(main, handler);
+            var list = Open<SearchPurchaseOrder>(main, entry);
             Ui.Run(() => Ui.Get<Button>(list, "btnOK").PerformClick());
             return main.MdiChildren.OfType<ModifyPurchaseOrder>().SingleOrDefault();
         }
@@ -107,7 +107,7 @@ namespace InventoryManagementSystem.Tests
         public void ModifyPurchaseOrderChangesALineMovesStockByTheDifferenceAndSaves()
         {
             var main = Start(true);
-            var f = FromList(main, "modifyPurchaseOrderToolStripMenuItem_Click");
+            var f = FromList(main, "modifyPurchaseOrderToolStripMenuItem");
             Assert.Equal(3, Ui.Get<DataGridView>(f, "dgv1").Rows.Count);
             Row(f, 0);
             Line(f, "ckedititem", null, "12");
@@ -124,7 +124,7 @@ namespace InventoryManagementSystem.Tests
         public void DeletePurchaseOrderRemovesItAndItsLinesAfterYes()
         {
             var main = Start(true);
-            Assert.Null(FromList(main, "deletePurchaseOrderToolStripMenuItem_Click"));
+            Assert.Null(FromList(main, "deletePurchaseOrderToolStripMenuItem"));
             Assert.Equal(0L, TestDb.Scalar("select count(*) from PurchaseOrder"));
             Assert.Equal(0L, TestDb.Scalar("select count(*) from PurchaseOrderDetails"));
             main.Close();
@@ -134,7 +134,7 @@ namespace InventoryManagementSystem.Tests
         public void ReceivePurchaseOrderMarksItFilled()
         {
             var main = Start(true);
-            FromList(main, "receivePurchaseOrderToolStripMenuItem_Click");
+            FromList(main, "receivePurchaseOrderToolStripMenuItem");
             Assert.Equal(new object[] { 1L, DateTime.Now.Date }, TestDb.Rows("select Filled,Filled_date from PurchaseOrder").Single());
             main.Close();
         }
@@ -143,7 +143,7 @@ namespace InventoryManagementSystem.Tests
         public void CalcTaxesAddsExciseThenVatOrCstOnTheSubtotal()
         {
             var main = Start(false);
-            var f = Open<NewPurchaseOrder>(main, "newPurchaseOrderToolStripMenuItem_Click");
+            var f = Open<NewPurchaseOrder>(main, "newPurchaseOrderToolStripMenuItem");
             Line(f, "ckadditem", "Bolt", "20");
             Ui.Get<CheckBox>(f, "checkExcise").Checked = true;
             Assert.Equal(new[] { "1000", "103", "1103", "0", "0", "1103" }, new[] { "lbltotal", "lblExcise", "lblsubtotal", "lblVAT", "lblCST", "lblgtotal" }.Select(n => L(f, n)));
@@ -161,7 +161,7 @@ namespace InventoryManagementSystem.Tests
         public void ModifiedLinesMoveStockAddedUpLoweredAndDeletedDown()
         {
             var main = Start(true);
-            var f = FromList(main, "modifyPurchaseOrderToolStripMenuItem_Click");
+            var f = FromList(main, "modifyPurchaseOrderToolStripMenuItem");
             Line(f, "ckadditem", "Washer", "5", "1");
             Assert.Equal(5L, Stock("Washer"));
             Row(f, 1);

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -8,9 +7,10 @@ namespace InventoryManagementSystem.Tests
 {
     public class VendorTests
     {
-        static T Open<T>(Main main, string handler) where T : Form
+        // Clicks the entry of Main's menu and returns the screen it opens.
+        static T Open<T>(Main main, string entry) where T : Form
         {
-            typeof(Main).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { null, EventArgs.Empty });
+            main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Select(m => m.DropDownItems[entry]).First(i => i != null).PerformClick();
             return main.MdiChildren.OfType<T>().Single();
         }
 
@@ -20,7 +20,7 @@ namespace InventoryManagementSystem.Tests
             TestDb.Fresh();
             var main = new Main();
             main.Show();
-            var add = Open<AddVendor>(main, "newVendorToolStripMenuItem_Click");
+            var add = Open<AddVendor>(main, "newVendorToolStripMenuItem");
             Assert.Equal(new[] { "Please enter the company name" }, Ui.Run(() => Ui.Get<Button>(add, "btnOK").PerformClick()));
             Assert.Equal(0L, TestDb.Scalar("select count(*) from Vendors"));
             Ui.Get<TextBox>(add, "txtcompany").Text = "Acme";
@@ -30,7 +30,7 @@ namespace InventoryManagementSystem.Tests
             Assert.Equal(new object[] { "Acme", "Goa", "net 30", "1" }, TestDb.Rows("select Company,ShipCity,Notes,Active from Vendors").Single());
 
             TestDb.Exec("insert into Vendors (Company,Active) values ('Best','1')");
-            var list = Open<SearchVendor>(main, "modifyVendorToolStripMenuItem_Click");
+            var list = Open<SearchVendor>(main, "modifyVendorToolStripMenuItem");
             var grid = Ui.Get<DataGridView>(list, "dgv1");
             Assert.False(Ui.Get<Button>(list, "btnOK").Visible);
             Assert.Equal(new[] { "Acme", "Best" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Company"].Value));

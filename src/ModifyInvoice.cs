@@ -58,8 +58,7 @@ namespace InventoryManagementSystem
         }
         /// <summary>
         /// Shows the tax rate matching the invoice's stored tax type, then loads the current
-        /// discount rate. If the tax type is neither "Service Tax" nor "Vat", the combo box and
-        /// rate label are left unchanged.
+        /// discount rate. "None" shows None, whose handler sets the rate to 0.
         /// </summary>
         internal void filltaxrate()
         {
@@ -86,6 +85,10 @@ namespace InventoryManagementSystem
             }
             // Clears the invoice parameter so the rate queries below run with no parameters.
             cmd.Parameters.Clear();
+            if (taxtype == "None")
+            {
+                comboBox1.Text = "None";
+            }
             if (taxtype == "Service Tax")
             {
                 try
@@ -196,9 +199,9 @@ namespace InventoryManagementSystem
                 // on the same form lands in the empty catch below, and the remaining bindings are
                 // skipped.
                 txtinvoiceid.DataBindings.Add("Text", bsinvoice, "invoiceno");
-                txtdate.DataBindings.Add("Text", bsinvoice, "invoicedate");
+                txtdate.DataBindings.Add("Value", bsinvoice, "invoicedate");
                 txtrorderno.DataBindings.Add("Text", bsinvoice, "Releaseorderno");
-                txtrdate.DataBindings.Add("Text", bsinvoice, "podate");
+                txtrdate.DataBindings.Add("Value", bsinvoice, "podate");
                 lbltotal.DataBindings.Add("Text", bsinvoice, "total");
                 lbldis.DataBindings.Add("Text", bsinvoice, "disc");
                 lblsubtotal.DataBindings.Add("Text", bsinvoice, "subtotal");
@@ -218,18 +221,18 @@ namespace InventoryManagementSystem
                     amtpaid = float.Parse(lblgtotal.Text);
                 }
                 lblpaidamount.Text = amtpaid.ToString();
-                lblcustid.DataBindings.Add("Text", ds, "Customers.CustomerID", true);
-                lblfname.DataBindings.Add("Text", ds, "Customers.FName");
-                lbllname.DataBindings.Add("Text", ds, "Customers.LName");
-                lbladdress.DataBindings.Add("Text", ds, "Customers.MailAddress");
-                lblcity.DataBindings.Add("Text", ds, "Customers.Mailcity");
-                lblstate.DataBindings.Add("Text", ds, "Customers.MailState");
-                lblcountry.DataBindings.Add("Text", ds, "Customers.MailCountry");
-                lblzipcode.DataBindings.Add("Text", ds, "Customers.MailZip");
-                lblemail.DataBindings.Add("Text", ds, "Customers.Email");
-                cmbCustomername.DataSource = ds;
-                cmbCustomername.DisplayMember = "Customers.Company";
-                cmbCustomername.ValueMember = "Customers.CustomerID";
+                lblcustid.DataBindings.Add("Text", bsCust, "CustomerID", true);
+                lblfname.DataBindings.Add("Text", bsCust, "FName");
+                lbllname.DataBindings.Add("Text", bsCust, "LName");
+                lbladdress.DataBindings.Add("Text", bsCust, "MailAddress");
+                lblcity.DataBindings.Add("Text", bsCust, "Mailcity");
+                lblstate.DataBindings.Add("Text", bsCust, "MailState");
+                lblcountry.DataBindings.Add("Text", bsCust, "MailCountry");
+                lblzipcode.DataBindings.Add("Text", bsCust, "MailZip");
+                lblemail.DataBindings.Add("Text", bsCust, "Email");
+                cmbCustomername.DataSource = bsCust;
+                cmbCustomername.DisplayMember = "Company";
+                cmbCustomername.ValueMember = "CustomerID";
                 cmbCustomername.DataBindings.Add("SelectedValue", bsinvoice, "custid");
                 // filltaxrate sets comboBox1, which fires its SelectedIndexChanged handler and so
                 // updatestatus. This must run after the total labels are bound.
@@ -497,11 +500,11 @@ namespace InventoryManagementSystem
             tot = new decimal(0);
             try
             {
-                // Sums the value in grid column index 5 across every row. A row that cannot be
+                // Sums the Amount column (index 6) across every row. A row that cannot be
                 // parsed ends the sum early, and the exception is swallowed.
                 for (int i = 0; i <= dgv1.Rows.Count - 1; i++)
                 {
-                    string val = dgv1[5, i].Value.ToString();
+                    string val = dgv1[6, i].Value.ToString();
                     tot = tot + decimal.Parse(val);
                 }
             }
@@ -568,7 +571,7 @@ namespace InventoryManagementSystem
             if (tname != null)
             {
 
-                soitem.filldataedit(tid, de, pr, qt, am);
+                soitem.filldataedit(tid, de, qt, pr, am);
 
                 soitem.ShowDialog();
             }
@@ -791,18 +794,18 @@ namespace InventoryManagementSystem
                 ckadditem.Focus();
                 return;
             }
-            // Releaseorderno is sent as a Double, so an empty field is stored as 0.
+            // An empty release order no. is stored as 0.
             if (txtrorderno.Text == "")
             {
                 txtrorderno.Text = "0";
             }
             // Parameter order must follow the SET list, with Invoiceno last. Label text is passed
             // as is and converted to the column types by the provider.
-            cls.cmd.CommandText = "Update Invoice set Notes=@Notes,invoicedate=@invoicedate,Releaseorderno=@Releaseorderno,podate=@podate,total=@total,discount=@discount,subtotal=@subtotal,stvt=@stvt,grandtotal=@grandtotal,amountdue=@amountdue,totalwords=@totalwords,customerid=@customerid where Invoiceno=@Invoiceno";
+            cls.cmd.CommandText = "Update Invoice set [Note]=@Notes,invoicedate=@invoicedate,Releaseorderno=@Releaseorderno,podate=@podate,total=@total,discount=@discount,subtotal=@subtotal,stvt=@stvt,grandtotal=@grandtotal,amountdue=@amountdue,totalwords=@totalwords,customerid=@customerid,taxtype=@taxtype where Invoiceno=@Invoiceno";
             cls.cmd.Parameters.Clear();
             cls.cmd.Parameters.Add("@Notes", OleDbType.VarChar).Value = txtnote.Text;
             cls.cmd.Parameters.Add("@invoicedate", OleDbType.Date).Value = txtdate.Text;
-            cls.cmd.Parameters.Add("@Releaseorderno", OleDbType.Double).Value = txtrorderno.Text;
+            cls.cmd.Parameters.Add("@Releaseorderno", OleDbType.VarChar).Value = txtrorderno.Text;
             cls.cmd.Parameters.Add("@podate", OleDbType.Date).Value = txtrdate.Text;
             cls.cmd.Parameters.Add("@total", OleDbType.Double).Value = lbltotal.Text;
             cls.cmd.Parameters.Add("@discount", OleDbType.Double).Value = lbldis.Text;
@@ -812,11 +815,19 @@ namespace InventoryManagementSystem
             cls.cmd.Parameters.Add("@amountdue", OleDbType.Double).Value = lblbalance.Text;
             cls.cmd.Parameters.Add("@totalwords", OleDbType.VarChar).Value = lblwordss.Text;
             cls.cmd.Parameters.Add("@customerid", OleDbType.Integer).Value = lblcustid.Text;
+            cls.cmd.Parameters.Add("@taxtype", OleDbType.VarChar).Value = comboBox1.Text;
             cls.cmd.Parameters.Add("@Invoiceno", OleDbType.VarChar).Value = txtinvoiceid.Text;
             if (cls.con.State == ConnectionState.Closed)
             {
                 cls.con.Open();
             }
+            cls.cmd.ExecuteNonQuery();
+            // The add, edit and delete handlers have already written the lines; the loop below
+            // writes them again from the grid, so the stored ones are removed first.
+            cls.cmd.CommandText = "Delete from Itemdetails where Invoiceid=@Invoiceid and Branchid=@Branchid";
+            cls.cmd.Parameters.Clear();
+            cls.cmd.Parameters.Add("@Invoiceid", OleDbType.VarChar).Value = txtinvoiceid.Text;
+            cls.cmd.Parameters.Add("@Branchid", OleDbType.Integer).Value = bid;
             cls.cmd.ExecuteNonQuery();
 
             // Stops one short to skip the grid's blank new-row entry. A failing row is skipped

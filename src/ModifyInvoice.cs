@@ -652,7 +652,7 @@ namespace InventoryManagementSystem
                     cls.cmd.Parameters["@invoiceId"].Value = txtinvoiceid.Text;
                     cls.cmd.Parameters["@Id"].Value = dgv1[1, dgv1.CurrentCell.RowIndex].Value.ToString();
                     cls.cmd.ExecuteNonQuery();
-                    dgv1.Rows.RemoveAt(dgv1.CurrentCell.RowIndex);
+                    bsidetails.RemoveAt(dgv1.CurrentCell.RowIndex);
                     cls.con.Close();
                     MessageBox.Show("Record SuccessFully Deleted");
                     cls.con.Close();

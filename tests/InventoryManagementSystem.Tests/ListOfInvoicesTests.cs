@@ -1,0 +1,89 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace InventoryManagementSystem.Tests
+{
+    public class ListOfInvoicesTests
+    {
+        // An invoice as NewSalesInvoice saves it: 2 x 100 + 4 x 200, Service Tax 12.36 %, 500 paid.
+        static Main OpenInvoice(out ModifyInvoice mi)
+        {
+            TestDb.Fresh();
+            TestDb.Exec("insert into Customers (Company,FName,LName,MailAddress,BranchId) values ('Acme','Ann','Lee','1 Road',1);" +
+                "insert into Invoice (Invoiceno,invoicedate,Releaseorderno,podate,total,discount,subtotal,stvt,grandtotal,amountdue,totalwords,customerid,taxtype,Branchid,[Note]) " +
+                "values ('INV1','2026-01-05 00:00:00','RO5','2026-01-04 00:00:00',1000,0,1000,123.6,1123.6,623.6,'One Thousand One Hundred Twenty Three only',1,'Service Tax',1,'first');" +
+                "insert into Itemdetails (Item,Description,Quantity,Price,Invoiceid,Branchid) values ('Pen','blue',2,100,'INV1',1),('Ink','black',4,200,'INV1',1)");
+            var main = new Main();
+            main.Show();
+            ((ToolStripMenuItem)main.MainMenuStrip.Items["salesToolStripMenuItem"]).DropDownItems["listOfInvoicesToolStripMenuItem"].PerformClick();
+            var list = main.MdiChildren.OfType<SearchInvoice>().Single();
+            var grid = Ui.Get<DataGridView>(list, "dgvinvoice");
+            Assert.Equal(new object[] { "INV1", "Acme", 623.6 }, new[] { grid[0, 0].Value, grid[2, 0].Value, grid[4, 0].Value });
+            Ui.Get<Button>(list, "btnOpen").PerformClick();
+            Application.DoEvents();
+            mi = main.MdiChildren.OfType<ModifyInvoice>().Single();
+            return main;
+        }
+
+        static string Text(Form f, string name) { return Ui.Get<Control>(f, name).Text; }
+
+        [Fact]
+        public void AnInvoiceOpenedFromTheListShowsItsFiguresAndSavesAChangedNote()
+        {
+            ModifyInvoice mi;
+            var main = OpenInvoice(out mi);
+            Assert.Equal(new[] { "INV1", "Acme", "1123.6", "623.6", "500", "Service Tax", "12.36" },
+                new[] { "txtinvoiceid", "cmbCustomername", "lblgtotal", "lblbalance", "lblpaidamount", "comboBox1", "lblstvtcharge" }.Select(n => Text(mi, n)));
+            Assert.Contains("1 Road", Text(mi, "lbladdcust"));
+            Assert.Equal(3, Ui.Get<DataGridView>(mi, "dgv1").Rows.Count);
+            Ui.Get<TextBox>(mi, "txtnote").Text = "deliver on Monday";
+            Ui.Get<TextBox>(mi, "txtrorderno").Text = "RO-9";
+
+            var msgs = Ui.Run(() => Ui.Get<Button>(mi, "btnOK").PerformClick());
+
+            Assert.Equal(new[] { "Record SuccessFully Edited" }, msgs);
+            Assert.Equal("deliver on Monday|RO-9|1123.6|623.6|Service Tax", TestDb.Scalar("select [Note]||'|'||Releaseorderno||'|'||grandtotal||'|'||amountdue||'|'||taxtype from Invoice"));
+            Assert.Equal(2L, TestDb.Scalar("select count(*) from Itemdetails where Invoiceid='INV1'"));
+            main.Close();
+        }
+
+        [Fact]
+        public void APaymentOverTheBalanceIsRefusedAndAPartIsRecorded()
+        {
+            ModifyInvoice mi;
+            var main = OpenInvoice(out mi);
+            var msgs = Ui.Run(() => Ui.Get<Button>(mi, "btnaddpayment").PerformClick(), f => f.BeginInvoke((Action)(() =>
+            {
+                Assert.Equal("623.6", Text(f, "lblbalance"));
+                Ui.Get<TextBox>(f, "txtamount").Text = "700";
+                Ui.Get<Button>(f, "btnSave").PerformClick();
+                Ui.Get<TextBox>(f, "txtamount").Text = "200";
+                Ui.Get<Button>(f, "btnSave").PerformClick();
+            })));
+
+            Assert.Equal(new[] { "Amount is more than the balance", "Payment SuccessFully Added" }, msgs);
+            Assert.Equal("INV1|1|200.0", TestDb.Scalar("select Invoiceno||'|'||BranchId||'|'||Amount from SalesPayment"));
+            Assert.Equal("423.6", TestDb.Scalar("select amountdue||'' from Invoice"));
+            main.Close();
+        }
+
+        [Fact]
+        public void DeletingALineLowersTheTotalsAndKeepsWhatWasPaid()
+        {
+            ModifyInvoice mi;
+            var main = OpenInvoice(out mi);
+            var grid = Ui.Get<DataGridView>(mi, "dgv1");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => "Ink".Equals(r.Cells[2].Value)).Cells[2];
+
+            var msgs = Ui.Run(() => Ui.Get<CheckBox>(mi, "ckdelitem").Checked = true);
+
+            Assert.Equal(new[] { "Are you sure to delete this record?", "Record SuccessFully Deleted" }, msgs);
+            Assert.Equal("Pen", TestDb.Scalar("select Item from Itemdetails"));
+            // 200 plus 12.36 % tax; the balance moves with the grand total, so 500 stays paid.
+            Assert.Equal(new[] { "200", "224.72", "-275.28" }, new[] { "lbltotal", "lblgtotal", "lblbalance" }.Select(n => Text(mi, n)));
+            main.Close();
+        }
+    }
+}

@@ -77,35 +77,35 @@ namespace InventoryManagementSystem
             // label3
             // 
             this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(12, 67);
+            this.label3.Location = new System.Drawing.Point(12, 93);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(30, 13);
-            this.label3.TabIndex = 4;
+            this.label3.TabIndex = 6;
             this.label3.Text = "Date";
             // 
             // dtpdate
             // 
             this.dtpdate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpdate.Location = new System.Drawing.Point(100, 63);
+            this.dtpdate.Location = new System.Drawing.Point(100, 89);
             this.dtpdate.Name = "dtpdate";
             this.dtpdate.Size = new System.Drawing.Size(120, 20);
-            this.dtpdate.TabIndex = 5;
+            this.dtpdate.TabIndex = 7;
             // 
             // label4
             // 
             this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(12, 93);
+            this.label4.Location = new System.Drawing.Point(12, 67);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(43, 13);
-            this.label4.TabIndex = 6;
+            this.label4.TabIndex = 4;
             this.label4.Text = "Amount";
             // 
             // txtamount
             // 
-            this.txtamount.Location = new System.Drawing.Point(100, 90);
+            this.txtamount.Location = new System.Drawing.Point(100, 64);
             this.txtamount.Name = "txtamount";
             this.txtamount.Size = new System.Drawing.Size(120, 20);
-            this.txtamount.TabIndex = 7;
+            this.txtamount.TabIndex = 5;
             // 
             // btnSave
             // 

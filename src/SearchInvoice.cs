@@ -26,7 +26,7 @@ namespace InventoryManagementSystem
         private void SearchInvoice_Load(object sender, EventArgs e)
         {
             DataSet ds = new DataSet();
-            OleDbDataAdapter da = new OleDbDataAdapter("Select inv.Invoiceno as [Invoice No],inv.invoicedate as [Date],c.Company as [Customer],inv.grandtotal as [Grand Total],inv.amountdue as [Balance] from Invoice inv left join Customers c on inv.Customerid=c.CustomerID where inv.BranchId=@BranchId order by inv.invoicedate", cls.con);
+            OleDbDataAdapter da = new OleDbDataAdapter("Select inv.Invoiceno as [Invoice No],inv.invoicedate as [Date],c.Company as [Customer],Round(inv.grandtotal,2) as [Grand Total],Round(inv.amountdue,2) as [Balance] from Invoice inv left join Customers c on inv.Customerid=c.CustomerID where inv.BranchId=@BranchId order by inv.invoicedate", cls.con);
             da.SelectCommand.Parameters.AddWithValue("@BranchId", bid);
             da.Fill(ds, "Invoice");
             dgvinvoice.DataSource = ds.Tables["Invoice"];

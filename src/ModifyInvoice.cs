@@ -319,11 +319,14 @@ namespace InventoryManagementSystem
                 {
                 }
                 // Clearing before Fill keeps rows from being appended twice. All three tables are
-                // refilled because Clear empties the whole DataSet.
+                // refilled because Clear empties the whole DataSet. The grid is unbound meanwhile, so it
+                // shows the refilled rows when bound again.
+                dgv1.DataSource = null;
                 ds.Clear();
                 daitemdetails.Fill(ds, "itemdetails");
                 daCustomers.Fill(ds, "Customers");
                 dainvoice.Fill(ds, "Invoice");
+                dgv1.DataSource = bsidetails;
                 cls.con.Close();
                 updatestatus();
             }
@@ -610,10 +613,12 @@ namespace InventoryManagementSystem
                 cmd1.ExecuteNonQuery();
                 cls.con.Close();
                 MessageBox.Show("Record SuccessFully Edited");
+                dgv1.DataSource = null;
                 ds.Clear();
                 daCustomers.Fill(ds, "Customers");
                 daitemdetails.Fill(ds, "Itemdetails");
                 dainvoice.Fill(ds, "Invoice");
+                dgv1.DataSource = bsidetails;
                 cls.con.Close();
                 updatestatus();
             }

@@ -70,6 +70,27 @@ namespace InventoryManagementSystem.Tests
         }
 
         [Fact]
+        public void EditingALineUpdatesItsRowAndTheTotals()
+        {
+            ModifyInvoice mi;
+            var main = OpenInvoice(out mi);
+            var grid = Ui.Get<DataGridView>(mi, "dgv1");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => "Pen".Equals(r.Cells[2].Value)).Cells[2];
+
+            var msgs = Ui.Run(() => Ui.Get<CheckBox>(mi, "ckedititem").Checked = true, f =>
+            {
+                Assert.Equal(new[] { "blue", "2", "100" }, new[] { "txtdesc", "txtqty", "txtprice" }.Select(n => Text(f, n)));
+                Ui.Get<TextBox>(f, "txtqty").Text = "5";
+                Ui.Get<Button>(f, "btnOK").PerformClick();
+            });
+
+            Assert.Equal(new[] { "Record SuccessFully Edited" }, msgs);
+            Assert.Equal("Pen|blue|5.0|100.0", TestDb.Scalar("select Item||'|'||Description||'|'||Quantity||'|'||Price from Itemdetails where Item='Pen'"));
+            Assert.Equal(new[] { "1300", "1460.68", "960.68" }, new[] { "lbltotal", "lblgtotal", "lblbalance" }.Select(n => Text(mi, n)));
+            main.Close();
+        }
+
+        [Fact]
         public void DeletingALineLowersTheTotalsAndKeepsWhatWasPaid()
         {
             ModifyInvoice mi;

@@ -58,7 +58,7 @@ namespace InventoryManagementSystem
             cls.cmd.Parameters.Add("@PaymentDate", OleDbType.Date).Value = dtpdate.Value;
             cls.cmd.Parameters.Add("@Amount", OleDbType.Double).Value = amt;
             cls.cmd.ExecuteNonQuery();
-            cls.cmd.CommandText = "Update Invoice set amountdue=amountdue-@Amount where Invoiceno=@Invoiceno and BranchId=@BranchId";
+            cls.cmd.CommandText = "Update Invoice set amountdue=Round(amountdue-@Amount,2) where Invoiceno=@Invoiceno and BranchId=@BranchId";
             cls.cmd.Parameters.Clear();
             cls.cmd.Parameters.Add("@Amount", OleDbType.Double).Value = amt;
             cls.cmd.Parameters.Add("@Invoiceno", OleDbType.VarChar).Value = lblinvoiceno.Text;

@@ -354,6 +354,7 @@ namespace InventoryManagementSystem
             this.ckfind.TabIndex = 17;
             this.toolTip1.SetToolTip(this.ckfind, "Search Customer");
             this.ckfind.UseVisualStyleBackColor = true;
+            this.ckfind.CheckedChanged += new System.EventHandler(this.ckfind_CheckedChanged);
             // 
             // ckadd
             // 
@@ -365,6 +366,7 @@ namespace InventoryManagementSystem
             this.ckadd.TabIndex = 13;
             this.toolTip1.SetToolTip(this.ckadd, "Add Customer");
             this.ckadd.UseVisualStyleBackColor = true;
+            this.ckadd.CheckedChanged += new System.EventHandler(this.ckadd_CheckedChanged);
             // 
             // groupBox1
             // 
@@ -947,6 +949,7 @@ namespace InventoryManagementSystem
             this.lblcustid.Name = "lblcustid";
             this.lblcustid.Size = new System.Drawing.Size(0, 16);
             this.lblcustid.TabIndex = 15;
+            this.lblcustid.TextChanged += new System.EventHandler(this.lblcustid_TextChanged);
             // 
             // label4
             // 
@@ -1000,6 +1003,7 @@ namespace InventoryManagementSystem
             this.cmbCustomername.Location = new System.Drawing.Point(79, 43);
             this.cmbCustomername.Name = "cmbCustomername";
             this.cmbCustomername.Size = new System.Drawing.Size(186, 22);
+            this.cmbCustomername.SelectedIndexChanged += new System.EventHandler(this.cmbCustomername_SelectedIndexChanged);
             this.cmbCustomername.TabIndex = 0;
             // 
             // label5

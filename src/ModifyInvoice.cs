@@ -343,6 +343,7 @@ namespace InventoryManagementSystem
         private void ckadd_CheckedChanged(object sender, EventArgs e)
         {
             AddCustomer cust = new AddCustomer();
+            cust.cust(bid);
             cust.WindowState = FormWindowState.Normal;
             cust.ShowDialog();
             DataSet ds = new DataSet();
@@ -351,7 +352,7 @@ namespace InventoryManagementSystem
             daitem.Fill(ds, "Items");
             bsitem.DataSource = ds;
             bsitem.DataMember = "Items";
-            txtdate.Text = DateTime.Now.ToString();
+            txtdate.Text = DateTime.Now.ToShortDateString();
             dacust.Fill(ds, "Customers");
             bscust.DataSource = ds;
             bscust.DataMember = "Customers";
@@ -386,7 +387,7 @@ namespace InventoryManagementSystem
             cust.src(true);
             cust.ShowDialog();
             lblcustid.Text = cust.cid().ToString();
-            cmbCustomername.SelectedValue = cust.cid().ToString();
+            cmbCustomername.SelectedValue = cust.cid();
 
         }
 

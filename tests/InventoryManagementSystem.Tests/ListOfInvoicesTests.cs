@@ -11,7 +11,7 @@ namespace InventoryManagementSystem.Tests
         static Main OpenInvoice(out ModifyInvoice mi)
         {
             TestDb.Fresh();
-            TestDb.Exec("insert into Customers (Company,FName,LName,MailAddress,BranchId) values ('Acme','Ann','Lee','1 Road',1);" +
+            TestDb.Exec("insert into Customers (Company,FName,LName,MailAddress,BranchId) values ('Acme','Ann','Lee','1 Road',1),('Zeta','Zed','Ray','9 Hill Rd',1);" +
                 "insert into Invoice (Invoiceno,invoicedate,Releaseorderno,podate,total,discount,subtotal,stvt,grandtotal,amountdue,totalwords,customerid,taxtype,Branchid,[Note]) " +
                 "values ('INV1','2026-01-05 00:00:00','RO5','2026-01-04 00:00:00',1000,0,1000,123.6,1123.6,623.6,'One Thousand One Hundred Twenty Three only',1,'Service Tax',1,'first');" +
                 "insert into Itemdetails (Item,Description,Quantity,Price,Invoiceid,Branchid) values ('Pen','blue',2,100,'INV1',1),('Ink','black',4,200,'INV1',1)");
@@ -104,6 +104,24 @@ namespace InventoryManagementSystem.Tests
             Assert.Equal("Pen", TestDb.Scalar("select Item from Itemdetails"));
             // 200 plus 12.36 % tax; the balance moves with the grand total, so 500 stays paid.
             Assert.Equal(new[] { "200", "224.72", "-275.28" }, new[] { "lbltotal", "lblgtotal", "lblbalance" }.Select(n => Text(mi, n)));
+            main.Close();
+        }
+
+        [Fact]
+        public void FindChangesTheInvoicesCustomerAndItsAddress()
+        {
+            ModifyInvoice mi;
+            var main = OpenInvoice(out mi);
+            NewSalesInvoiceTests.Toggle(Ui.Get<CheckBox>(mi, "ckfind"), f =>
+            {
+                var grid = Ui.Get<DataGridView>(f, "dgvcust");
+                var row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Company"].Value == "Zeta");
+                grid.GetType().GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
+            });
+
+            Assert.Equal("Zeta", Text(mi, "cmbCustomername"));
+            Assert.Contains("9 Hill Rd", Text(mi, "lbladdcust"));
             main.Close();
         }
     }

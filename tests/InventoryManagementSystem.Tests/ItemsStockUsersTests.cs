@@ -170,8 +170,10 @@ namespace InventoryManagementSystem.Tests
             Assert.Equal("12.36", Ui.Get<TextBox>(form, "txtservicetax").Text);
             Fill(form, "txtdiscount", "5", "txtservicetax", "10", "txtvat", "4");
             Assert.Equal(new[] { "Rates Saved" }, Click(form, "btnSave"));
-            // The queries by which the invoice forms read the rates.
             Assert.Equal("5|10|4", Row("select (Select Discount from DiscountDetails), (Select ST from Servicetax), (Select VAT from VAT)"));
+            // A new invoice reads them.
+            var invoice = Open(main, "newInvoiceToolStripMenuItem");
+            Assert.Equal(new[] { "5", "10" }, new[] { Ui.Get<Label>(invoice, "lbldischarges").Text, Ui.Get<Label>(invoice, "lblstvtcharge").Text });
             main.Close();
         }
 

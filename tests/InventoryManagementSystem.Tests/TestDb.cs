@@ -12,7 +12,8 @@ namespace InventoryManagementSystem.Tests
 {
     /// <summary>
     /// A fresh database for a test: Data/IMS.mdb made from Data/IMS.sql in a new folder, which
-    /// becomes the current directory, where the program's connection string finds it.
+    /// becomes the current directory, where the program's connection string finds it, as the
+    /// program's own folder.
     /// </summary>
     public static class TestDb
     {
@@ -21,6 +22,9 @@ namespace InventoryManagementSystem.Tests
             string dir = Path.Combine(Path.GetTempPath(), "ims-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(dir, "Data"));
             Environment.CurrentDirectory = dir;
+            // The images that Main loads by file name on hover lie beside the program.
+            foreach (string png in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.png"))
+                File.Copy(png, Path.Combine(dir, Path.GetFileName(png)));
             Exec(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "IMS.sql")));
             return dir;
         }

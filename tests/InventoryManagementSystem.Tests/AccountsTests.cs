@@ -13,7 +13,7 @@ namespace InventoryManagementSystem.Tests
         static T Open<T>(string menu) where T : Form
         {
             if (main == null) { main = new Main(); main.Show(); }
-            ((ToolStripMenuItem)main.MainMenuStrip.Items["accountsToolStripMenuItem"]).DropDownItems[menu].PerformClick();
+            Ui.Click(main, menu);
             return main.MdiChildren.OfType<T>().Last();
         }
 

@@ -13,7 +13,7 @@ namespace InventoryManagementSystem.Tests
             TestDb.Exec("insert into Customers (Company,BranchId) values ('Acme',1),('Other',2),('Bharat',1)");
             var main = new Main();
             main.Show();
-            NewSalesInvoiceTests.Menu(main, "customerToolStripMenuItem", "listOfCustomersToolStripMenuItem");
+            Ui.Click(main, "listOfCustomersToolStripMenuItem");
             var list = main.MdiChildren.OfType<SearchCustomer>().Single();
             var grid = Ui.Get<DataGridView>(list, "dgvcust");
             Assert.Equal(new[] { "Acme", "Bharat" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Company"].Value));
@@ -26,7 +26,7 @@ namespace InventoryManagementSystem.Tests
             TestDb.Fresh();
             var main = new Main();
             main.Show();
-            NewSalesInvoiceTests.Menu(main, "customerToolStripMenuItem", "newCustomerToolStripMenuItem");
+            Ui.Click(main, "newCustomerToolStripMenuItem");
             var add = main.MdiChildren.OfType<AddCustomer>().Single();
             Ui.Get<TextBox>(add, "txtcity").Text = "Pune";
             var messages = Ui.Run(() => Ui.Get<Button>(add, "btnSave").PerformClick());

@@ -23,11 +23,6 @@ namespace InventoryManagementSystem.Tests
             return t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
-        static void Click(Main main, string item)
-        {
-            ((ToolStripMenuItem)main.MainMenuStrip.Items["toolStripMenuItemGenerl"]).DropDownItems[item].PerformClick();
-        }
-
         static Main Open()
         {
             var main = new Main();
@@ -40,10 +35,10 @@ namespace InventoryManagementSystem.Tests
         {
             string dir = TestDb.Fresh();
             var main = Open();
-            Assert.Empty(Ui.Run(() => Click(main, "toolStripMenuItem5"), f => Pick(f, null)));
+            Assert.Empty(Ui.Run(() => Ui.Click(main, "toolStripMenuItem5"), f => Pick(f, null)));
             Assert.False(File.Exists(Path.Combine(dir, "BackUp.mdb")));
 
-            Assert.Equal(new[] { "Back Up Successfull! " }, Ui.Run(() => Click(main, "toolStripMenuItem5"), f => Pick(f, dir)));
+            Assert.Equal(new[] { "Back Up Successfull! " }, Ui.Run(() => Ui.Click(main, "toolStripMenuItem5"), f => Pick(f, dir)));
             Assert.Equal(File.ReadAllBytes(Path.Combine(dir, "Data", "IMS.mdb")), File.ReadAllBytes(Path.Combine(dir, "BackUp.mdb")));
             main.Close();
         }
@@ -55,10 +50,10 @@ namespace InventoryManagementSystem.Tests
             File.Copy(Path.Combine(dir, "Data", "IMS.mdb"), Path.Combine(dir, "saved.mdb"));
             TestDb.Exec("insert into Categories (CategoryName) values ('Later')");
             var main = Open();
-            Assert.Empty(Ui.Run(() => Click(main, "toolStripMenuItem6"), f => Pick(f, null)));
+            Assert.Empty(Ui.Run(() => Ui.Click(main, "toolStripMenuItem6"), f => Pick(f, null)));
             Assert.Equal(1L, TestDb.Scalar("select count(*) from Categories"));
 
-            Assert.Equal(new[] { "Database Successfully Restored" }, Ui.Run(() => Click(main, "toolStripMenuItem6"), f => Pick(f, Path.Combine(dir, "saved.mdb"))));
+            Assert.Equal(new[] { "Database Successfully Restored" }, Ui.Run(() => Ui.Click(main, "toolStripMenuItem6"), f => Pick(f, Path.Combine(dir, "saved.mdb"))));
             Assert.Equal(0L, TestDb.Scalar("select count(*) from Categories"));
             main.Close();
         }
@@ -69,10 +64,10 @@ namespace InventoryManagementSystem.Tests
             string dir = TestDb.Fresh();
             TestDb.Exec("insert into Customers (Company) values ('Acme'); insert into Items (ItemName) values ('Bolt'); insert into [Transaction] (Amount) values (5)");
             var main = Open();
-            Ui.Run(() => Click(main, "toolStripMenuItem7"), f => Pick(f, null));
+            Ui.Run(() => Ui.Click(main, "toolStripMenuItem7"), f => Pick(f, null));
             Assert.Equal(1L, TestDb.Scalar("select count(*) from Customers"));
 
-            var messages = Ui.Run(() => Click(main, "toolStripMenuItem7"), f => Pick(f, dir));
+            var messages = Ui.Run(() => Ui.Click(main, "toolStripMenuItem7"), f => Pick(f, dir));
             Assert.Equal(new[] { "Are you sure to Reset the All the Data", "Please Backup the all Data", "Back Up Successfull! ", "Empty All the Data" }, messages);
             Assert.Equal(0L, TestDb.Scalar("select (select count(*) from Customers) + (select count(*) from Items) + (select count(*) from [Transaction])"));
             Assert.Equal(1L, TestDb.Scalar("select count(*) from Branches"));
@@ -92,7 +87,7 @@ namespace InventoryManagementSystem.Tests
             string query = "select Itemid, ItemName, Cost, Image, Stocked from Items";
             var rows = TestDb.Rows(query);
             var main = Open();
-            Click(main, "toolStripMenuItem4");
+            Ui.Click(main, "toolStripMenuItem4");
             var export = main.ActiveMdiChild;
             Ui.Get<ComboBox>(export, "cmbtable").SelectedItem = "Items";
             Assert.Empty(Ui.Run(() => Ui.Get<Button>(export, "btnexport").PerformClick(), f => Pick(f, null)));
@@ -100,7 +95,7 @@ namespace InventoryManagementSystem.Tests
             Assert.Equal(new[] { "Data Exported Successfully" }, Ui.Run(() => Ui.Get<Button>(export, "btnexport").PerformClick(), f => Pick(f, csv)));
 
             TestDb.Exec("delete from Items");
-            Click(main, "toolStripMenuItem3");
+            Ui.Click(main, "toolStripMenuItem3");
             var import = main.ActiveMdiChild;
             Ui.Get<ComboBox>(import, "cmbtable").SelectedItem = "Items";
             Assert.Equal(new[] { "2 Rows Imported Successfully" }, Ui.Run(() => Ui.Get<Button>(import, "btnimport").PerformClick(), f => Pick(f, csv)));
@@ -114,7 +109,7 @@ namespace InventoryManagementSystem.Tests
             string dir = TestDb.Fresh(), csv = Path.Combine(dir, "pay.csv");
             File.WriteAllText(csv, "Invoiceno,PaymentDate,Amount\n\"7\",\"" + new System.DateTime(2024, 3, 5) + "\",\"12.5\"\n");
             var main = Open();
-            Click(main, "toolStripMenuItem3");
+            Ui.Click(main, "toolStripMenuItem3");
             Ui.Get<ComboBox>(main.ActiveMdiChild, "cmbtable").SelectedItem = "SalesPayment";
             Ui.Run(() => Ui.Get<Button>(main.ActiveMdiChild, "btnimport").PerformClick(), f => Pick(f, csv));
             Assert.Equal(new object[] { "7", new System.DateTime(2024, 3, 5), 12.5f }, TestDb.Rows("select Invoiceno, PaymentDate, Amount from SalesPayment")[0]);

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -19,7 +18,7 @@ namespace InventoryManagementSystem.Tests
         // Chooses the entry of the main window and gives the screen that it opened.
         static Form Open(Main main, string entry)
         {
-            ((ToolStripItem)typeof(Main).GetField(entry, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).PerformClick();
+            Ui.Click(main, entry);
             return main.MdiChildren.Last();
         }
 

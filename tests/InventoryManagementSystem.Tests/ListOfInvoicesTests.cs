@@ -17,7 +17,7 @@ namespace InventoryManagementSystem.Tests
                 "insert into Itemdetails (Item,Description,Quantity,Price,Invoiceid,Branchid) values ('Pen','blue',2,100,'INV1',1),('Ink','black',4,200,'INV1',1)");
             var main = new Main();
             main.Show();
-            ((ToolStripMenuItem)main.MainMenuStrip.Items["salesToolStripMenuItem"]).DropDownItems["listOfInvoicesToolStripMenuItem"].PerformClick();
+            Ui.Click(main, "listOfInvoicesToolStripMenuItem");
             var list = main.MdiChildren.OfType<SearchInvoice>().Single();
             var grid = Ui.Get<DataGridView>(list, "dgvinvoice");
             Assert.Equal(new object[] { "INV1", "Acme", 623.6 }, new[] { grid[0, 0].Value, grid[2, 0].Value, grid[4, 0].Value });
@@ -112,13 +112,7 @@ namespace InventoryManagementSystem.Tests
         {
             ModifyInvoice mi;
             var main = OpenInvoice(out mi);
-            NewSalesInvoiceTests.Toggle(Ui.Get<CheckBox>(mi, "ckfind"), f =>
-            {
-                var grid = Ui.Get<DataGridView>(f, "dgvcust");
-                var row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Company"].Value == "Zeta");
-                grid.GetType().GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
-            });
+            NewSalesInvoiceTests.Toggle(Ui.Get<CheckBox>(mi, "ckfind"), NewSalesInvoiceTests.Pick("Zeta"));
 
             Assert.Equal("Zeta", Text(mi, "cmbCustomername"));
             Assert.Contains("9 Hill Rd", Text(mi, "lbladdcust"));

@@ -13,16 +13,22 @@ namespace InventoryManagementSystem.Tests
                 "insert into Items (ItemName,SellingPrice) values ('Pen',10),('Book',100)");
         }
 
-        /// <summary>Clicks a main-window menu entry, as a user picks it from its menu.</summary>
-        public static void Menu(Main main, string menu, string entry)
-        {
-            ((ToolStripMenuItem)main.MainMenuStrip.Items[menu]).DropDownItems[entry].PerformClick();
-        }
-
         /// <summary>
         /// Clicks an image check box; its dialog is answered after the timer's tick, so that the
         /// message boxes that the answer opens are answered too.
         /// </summary>
+        /// <summary>Answers the Find dialog (SearchCustomer) by double-clicking the customer's row.</summary>
+        public static System.Action<Form> Pick(string company)
+        {
+            return f =>
+            {
+                var grid = Ui.Get<DataGridView>(f, "dgvcust");
+                var row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Company"].Value == company);
+                grid.GetType().GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
+            };
+        }
+
         public static void Toggle(CheckBox box, System.Action<Form> answer)
         {
             Ui.Run(() => box.Checked = !box.Checked, answer == null ? null : (System.Action<Form>)(f => f.BeginInvoke(answer, f)));
@@ -61,7 +67,7 @@ namespace InventoryManagementSystem.Tests
             Seed();
             var main = new Main();
             main.Show();
-            Menu(main, "salesToolStripMenuItem", "newInvoiceToolStripMenuItem");
+            Ui.Click(main, "newInvoiceToolStripMenuItem");
             var inv = main.MdiChildren.OfType<NewSalesInvoice>().Single();
             var cmb = Ui.Get<ComboBox>(inv, "cmbCustomername");
             Assert.Equal(2, cmb.Items.Count);
@@ -84,13 +90,7 @@ namespace InventoryManagementSystem.Tests
                 Ui.Get<Button>(f, "btnSave").PerformClick();
             });
             var zeta = (long)TestDb.Scalar("select CustomerID from Customers where Company='Zeta' and BranchId=1");
-            Toggle(Ui.Get<CheckBox>(inv, "ckfind"), f =>
-            {
-                var grid = Ui.Get<DataGridView>(f, "dgvcust");
-                var row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Company"].Value == "Zeta");
-                grid.GetType().GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
-            });
+            Toggle(Ui.Get<CheckBox>(inv, "ckfind"), Pick("Zeta"));
             Assert.Equal("Zeta", cmb.Text);
             Assert.Contains("9 Hill Rd", Ui.Get<TextBox>(inv, "lbladdcust").Text);
 

@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,7 +9,7 @@ namespace InventoryManagementSystem.Tests
         // Opens a report from Main's menu entry or toolbar button and gives the named column of its grid, row by row.
         static object[] Report(Main main, string entry, string column)
         {
-            ((ToolStripItem)typeof(Main).GetField(entry, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).PerformClick();
+            Ui.Click(main, entry);
             var grid = Ui.Get<DataGridView>(Application.OpenForms.OfType<Reports>().Last(), "dgv1");
             return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value).ToArray();
         }

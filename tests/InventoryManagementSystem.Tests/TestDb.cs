@@ -111,6 +111,12 @@ namespace InventoryManagementSystem.Tests
             return field == null ? box.Text : (string)field.GetValue(box);
         }
 
+        /// <summary>Clicks the menu entry or toolbar button of Main that has this designer name.</summary>
+        public static void Click(Main main, string entry)
+        {
+            ((ToolStripItem)typeof(Main).GetField(entry, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(main)).PerformClick();
+        }
+
         /// <summary>Finds a control of the form by its designer name.</summary>
         public static T Get<T>(Control form, string name) where T : Control
         {

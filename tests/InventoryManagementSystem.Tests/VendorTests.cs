@@ -10,7 +10,7 @@ namespace InventoryManagementSystem.Tests
         // Clicks the entry of Main's menu and returns the screen it opens.
         static T Open<T>(Main main, string entry) where T : Form
         {
-            main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Select(m => m.DropDownItems[entry]).First(i => i != null).PerformClick();
+            Ui.Click(main, entry);
             return main.MdiChildren.OfType<T>().Single();
         }
 

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -8,14 +9,30 @@ namespace InventoryManagementSystem.Tests
     public class DataToolsTests
     {
         // Answers Mono's folder or file dialog (a form whose owner is the dialog): picks path and
-        // presses OK or Open, or presses Cancel when path is null.
+        // presses OK or Open, or presses Cancel when path is null. A file dialog makes thumbnails
+        // of the folder's images on a second thread, which holds its lock while it waits for this
+        // thread; closing the dialog takes that lock. So the button is pressed only while this
+        // thread holds the lock itself, and a later tick tries again while the other holds it.
         static void Pick(Form f, string path)
         {
             var d = (CommonDialog)Field(f, f.GetType(), "owner");
             var t = d is FileDialog ? typeof(FileDialog) : d.GetType();
-            if (path != null && d is FileDialog) ((ComboBox)Field(d, t, "fileNameComboBox")).Text = path;
-            if (path != null && d is FolderBrowserDialog) ((FolderBrowserDialog)d).SelectedPath = path;
-            ((Button)Field(d, t, path == null ? "cancelButton" : d is FileDialog ? "openSaveButton" : "okButton")).PerformClick();
+            var thumbnails = d is FileDialog ? Field(Field(d, t, "mwfFileView"), typeof(FileDialog).Assembly.GetType("System.Windows.Forms.MWFFileView"), "thumbCreator") : null;
+            object busy = thumbnails == null ? new object() : Field(thumbnails, thumbnails.GetType(), "lockobject");
+            if (!Monitor.TryEnter(busy))
+            {
+                var again = new System.Windows.Forms.Timer { Interval = 50 };
+                again.Tick += (s, e) => { again.Dispose(); Pick(f, path); };
+                again.Start();
+                return;
+            }
+            try
+            {
+                if (path != null && d is FileDialog) ((ComboBox)Field(d, t, "fileNameComboBox")).Text = path;
+                if (path != null && d is FolderBrowserDialog) ((FolderBrowserDialog)d).SelectedPath = path;
+                ((Button)Field(d, t, path == null ? "cancelButton" : d is FileDialog ? "openSaveButton" : "okButton")).PerformClick();
+            }
+            finally { Monitor.Exit(busy); }
         }
 
         static object Field(object o, System.Type t, string name)

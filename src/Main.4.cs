@@ -28,8 +28,9 @@ namespace InventoryManagementSystem
         }
 
         /// <summary>
-        /// Makes the chosen branch the current one: its name becomes the caption and branchname,
-        /// its id is looked up in Branches, and only its item stays highlighted.
+        /// Makes the chosen branch the current one: its id is the item's Tag, its name, read from
+        /// Branches, becomes the item's text, the caption and branchname, and only its item stays
+        /// highlighted.
         /// </summary>
         private void MenuItemClickHandler(object sender, EventArgs e)
         {
@@ -39,15 +40,15 @@ namespace InventoryManagementSystem
                 item.BackColor = System.Drawing.SystemColors.Control;
             }
             clicked.BackColor = System.Drawing.Color.DarkGray;
-            branchname = clicked.Text;
-            fileToolStripMenuItem.Text = branchname;
+            branchid = Convert.ToInt32(clicked.Tag);
 
-            cls.cmd.CommandText = "Select id from Branches where companyname=@companyname";
+            cls.cmd.CommandText = "Select CompanyName from Branches where id=@id";
             cls.cmd.Parameters.Clear();
-            cls.cmd.Parameters.AddWithValue("@companyname", branchname);
+            cls.cmd.Parameters.AddWithValue("@id", branchid);
             cls.con.Open();
-            branchid = int.Parse(cls.cmd.ExecuteScalar().ToString());
+            branchname = clicked.Text = cls.cmd.ExecuteScalar().ToString();
             cls.con.Close();
+            fileToolStripMenuItem.Text = branchname;
         }
 
         private void newPurchaseOrderToolStripMenuItem_Click(object sender, EventArgs e)

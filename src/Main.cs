@@ -41,11 +41,11 @@ namespace InventoryManagementSystem
             while (cls.dr.Read())
             {
                 menuItems[count2] = new ToolStripMenuItem();
-                // Column 1 of each row is used as the item's Name, Tag and Text.
-                // MenuItemClickHandler can therefore identify the chosen branch from any of these
-                // three values.
+                // Column 1 of each row is used as the item's Name and Text, and column 0, the id,
+                // as its Tag: MenuItemClickHandler finds the chosen branch by it, even after Your
+                // Profile has renamed the branch.
                 menuItems[count2].Name = cls.dr[1].ToString();
-                menuItems[count2].Tag = cls.dr[1].ToString();
+                menuItems[count2].Tag = cls.dr[0];
 
                 menuItems[count2].Text = cls.dr[1].ToString();
                 menuItems[count2].Click += new EventHandler(MenuItemClickHandler);

@@ -50,7 +50,7 @@ namespace InventoryManagementSystem
 
         /// <summary>
         /// Main builds the branch menu from Branches when it starts, so a new Company Name shows
-        /// there on the next start.
+        /// there when the branch is next chosen, or on the next start.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {

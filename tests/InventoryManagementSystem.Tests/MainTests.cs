@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -7,7 +8,7 @@ namespace InventoryManagementSystem.Tests
     public class MainTests
     {
         [Fact]
-        public void BranchMenuListsTheBranchesAndAChosenBranchBecomesCurrent()
+        public void BranchMenuListsTheBranchesAndAChosenBranchBecomesCurrentEvenAfterARename()
         {
             TestDb.Fresh();
             TestDb.Exec("insert into Branches (CompanyName) values ('South Branch')");
@@ -28,6 +29,21 @@ namespace InventoryManagementSystem.Tests
             Assert.Equal((int)southId, main.branchid);
             Assert.Equal(Color.DarkGray, menu.DropDownItems[1].BackColor);
             Assert.NotEqual(Color.DarkGray, menu.DropDownItems[0].BackColor);
+
+            // Your Profile renames the current branch; the menu still shows the old name until it is chosen.
+            Ui.Click(main, "yourProfileToolStripMenuItem");
+            var profile = main.MdiChildren.OfType<ModifyProfile>().Single();
+            Ui.Get<TextBox>(profile, "txtcompanyname").Text = "Kulkarni Hardware";
+            Ui.Run(() => Ui.Get<Button>(profile, "btnSave").PerformClick());
+            menu.DropDownItems[0].PerformClick();
+            Assert.Equal(new object[] { first, 1 }, new object[] { main.branchname, main.branchid });
+            menu.DropDownItems[1].PerformClick();
+            Assert.Equal(new object[] { "Kulkarni Hardware", "Kulkarni Hardware", (int)southId }, new object[] { menu.Text, main.branchname, main.branchid });
+            Ui.Click(main, "newCustomerToolStripMenuItem");
+            var add = main.MdiChildren.OfType<AddCustomer>().Single();
+            Ui.Get<TextBox>(add, "txtcompany").Text = "Acme";
+            Ui.Run(() => Ui.Get<Button>(add, "btnSave").PerformClick());
+            Assert.Equal(southId, TestDb.Scalar("select BranchId from Customers where Company='Acme'"));
             main.Close();
         }
     }

@@ -7,7 +7,8 @@ namespace InventoryManagementSystem
 {
     /// <summary>
     /// Lists the purchase orders with their vendor. OK acts on the chosen order as PurOrder set:
-    /// modify and view open it in ModifyPurchaseOrder, delete removes it and its lines after Yes,
+    /// modify and view open it in ModifyPurchaseOrder, delete removes it and its lines after Yes and
+    /// takes their quantities back out of stock,
     /// receive marks it Filled with today's Filled_date.
     /// </summary>
     public partial class SearchPurchaseOrder : Form
@@ -65,6 +66,17 @@ namespace InventoryManagementSystem
             if (delete && MessageBox.Show("Are you sure to delete this record?", "Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 cls.cmd.Parameters.Add("@PurOrderId", OleDbType.Integer).Value = id;
+                // Each line's quantity goes back out of its item's stock, as ModifyPurchaseOrder's line delete does.
+                cls.cmd.CommandText = "Select ItemId,Qty from PurchaseOrderDetails where PurOrderId=@PurOrderId";
+                cls.dr = cls.cmd.ExecuteReader();
+                while (cls.dr.Read())
+                {
+                    OleDbCommand stock = new OleDbCommand("Update Items Set Stocked=Stocked-@Stocked where ItemID=@ItemId", cls.con);
+                    stock.Parameters.AddWithValue("@Stocked", cls.dr["Qty"]);
+                    stock.Parameters.AddWithValue("@ItemId", cls.dr["ItemId"]);
+                    stock.ExecuteNonQuery();
+                }
+                cls.dr.Close();
                 cls.cmd.CommandText = "Delete * from PurchaseOrderDetails where PurOrderId=@PurOrderId";
                 cls.cmd.ExecuteNonQuery();
                 cls.cmd.CommandText = "Delete * from PurchaseOrder where PurOrderId=@PurOrderId";

@@ -121,12 +121,15 @@ namespace InventoryManagementSystem.Tests
         }
 
         [Fact]
-        public void DeletePurchaseOrderRemovesItAndItsLinesAfterYes()
+        public void DeletePurchaseOrderRemovesItAndItsLinesAfterYesAndTakesTheirStockBack()
         {
             var main = Start(true);
+            // The order's lines of 10 bolts and 20 nuts raised the stock; a line of another order stays.
+            TestDb.Exec("update Items set Stocked=Stocked+10 where ItemId=1; update Items set Stocked=Stocked+20 where ItemId=2; insert into PurchaseOrderDetails values (2,1,4,50,0)");
             Assert.Null(FromList(main, "deletePurchaseOrderToolStripMenuItem"));
             Assert.Equal(0L, TestDb.Scalar("select count(*) from PurchaseOrder"));
-            Assert.Equal(0L, TestDb.Scalar("select count(*) from PurchaseOrderDetails"));
+            Assert.Equal(1L, TestDb.Scalar("select count(*) from PurchaseOrderDetails"));
+            Assert.Equal(new[] { 20L, 10L }, new[] { Stock("Bolt"), Stock("Nut") });
             main.Close();
         }
 

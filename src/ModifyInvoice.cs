@@ -221,7 +221,6 @@ namespace InventoryManagementSystem
                     amtpaid = float.Parse(lblgtotal.Text);
                 }
                 lblpaidamount.Text = amtpaid.ToString();
-                lblcustid.DataBindings.Add("Text", bsCust, "CustomerID", true);
                 lblfname.DataBindings.Add("Text", bsCust, "FName");
                 lbllname.DataBindings.Add("Text", bsCust, "LName");
                 lbladdress.DataBindings.Add("Text", bsCust, "MailAddress");
@@ -230,6 +229,8 @@ namespace InventoryManagementSystem
                 lblcountry.DataBindings.Add("Text", bsCust, "MailCountry");
                 lblzipcode.DataBindings.Add("Text", bsCust, "MailZip");
                 lblemail.DataBindings.Add("Text", bsCust, "Email");
+                // Bound last, so that its TextChanged builds the address from the labels above.
+                lblcustid.DataBindings.Add("Text", bsCust, "CustomerID", true);
                 cmbCustomername.DataSource = bsCust;
                 cmbCustomername.DisplayMember = "Company";
                 cmbCustomername.ValueMember = "CustomerID";
@@ -558,8 +559,16 @@ namespace InventoryManagementSystem
         {
             try
             {
-                tid = int.Parse(dgv1[dgv1.Columns[1].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
                 tname = dgv1[dgv1.Columns[2].Index, dgv1.CurrentCell.RowIndex].Value.ToString();
+                // Column 1 is the line's own Id; the dialog takes the item's id, found by its name.
+                if (cls.con.State == ConnectionState.Closed)
+                {
+                    cls.con.Open();
+                }
+                cls.cmd.CommandText = "Select Itemid from Items where ItemName=@ItemName";
+                cls.cmd.Parameters.Clear();
+                cls.cmd.Parameters.AddWithValue("@ItemName", tname);
+                tid = Convert.ToInt32(cls.cmd.ExecuteScalar());
                 de = dgv1[dgv1.Columns[3].Index, dgv1.CurrentCell.RowIndex].Value.ToString();
                 qt = float.Parse(dgv1[dgv1.Columns[4].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
                 pr = float.Parse(dgv1[dgv1.Columns[5].Index, dgv1.CurrentCell.RowIndex].Value.ToString());

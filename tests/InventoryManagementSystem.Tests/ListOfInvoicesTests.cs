@@ -8,23 +8,31 @@ namespace InventoryManagementSystem.Tests
     public class ListOfInvoicesTests
     {
         // An invoice as NewSalesInvoice saves it: 2 x 100 + 4 x 200, Service Tax 12.36 %, 500 paid.
+        // Its customer is the branch's second; the Pen line's Id is the Ink item's id.
         static Main OpenInvoice(out ModifyInvoice mi)
         {
             TestDb.Fresh();
-            TestDb.Exec("insert into Customers (Company,FName,LName,MailAddress,BranchId) values ('Acme','Ann','Lee','1 Road',1),('Zeta','Zed','Ray','9 Hill Rd',1);" +
+            TestDb.Exec("insert into Customers (Company,FName,LName,MailAddress,BranchId) values ('Zeta','Zed','Ray','9 Hill Rd',1),('Acme','Ann','Lee','1 Road',1);" +
+                "insert into Items (ItemName,SellingPrice) values ('Ink',200),('Pen',100);" +
                 "insert into Invoice (Invoiceno,invoicedate,Releaseorderno,podate,total,discount,subtotal,stvt,grandtotal,amountdue,totalwords,customerid,taxtype,Branchid,[Note]) " +
-                "values ('INV1','2026-01-05 00:00:00','RO5','2026-01-04 00:00:00',1000,0,1000,123.6,1123.6,623.6,'One Thousand One Hundred Twenty Three only',1,'Service Tax',1,'first');" +
+                "values ('INV1','2026-01-05 00:00:00','RO5','2026-01-04 00:00:00',1000,0,1000,123.6,1123.6,623.6,'One Thousand One Hundred Twenty Three only',2,'Service Tax',1,'first');" +
                 "insert into Itemdetails (Item,Description,Quantity,Price,Invoiceid,Branchid) values ('Pen','blue',2,100,'INV1',1),('Ink','black',4,200,'INV1',1)");
             var main = new Main();
             main.Show();
+            mi = FromList(main, 623.6);
+            return main;
+        }
+
+        // The List of Invoices shows the balance to paise; Open shows the invoice in its place.
+        static ModifyInvoice FromList(Main main, double balance)
+        {
             Ui.Click(main, "listOfInvoicesToolStripMenuItem");
             var list = main.MdiChildren.OfType<SearchInvoice>().Single();
             var grid = Ui.Get<DataGridView>(list, "dgvinvoice");
-            Assert.Equal(new object[] { "INV1", "Acme", 623.6 }, new[] { grid[0, 0].Value, grid[2, 0].Value, grid[4, 0].Value });
+            Assert.Equal(new object[] { "INV1", "Acme", balance }, new[] { grid[0, 0].Value, grid[2, 0].Value, grid[4, 0].Value });
             Ui.Get<Button>(list, "btnOpen").PerformClick();
             Application.DoEvents();
-            mi = main.MdiChildren.OfType<ModifyInvoice>().Single();
-            return main;
+            return main.MdiChildren.OfType<ModifyInvoice>().Single();
         }
 
         static string Text(Form f, string name) { return Ui.Get<Control>(f, name).Text; }
@@ -79,7 +87,7 @@ namespace InventoryManagementSystem.Tests
 
             var msgs = Ui.Run(() => Ui.Get<CheckBox>(mi, "ckedititem").Checked = true, f =>
             {
-                Assert.Equal(new[] { "blue", "2", "100" }, new[] { "txtdesc", "txtqty", "txtprice" }.Select(n => Text(f, n)));
+                Assert.Equal(new[] { "Pen", "blue", "2", "100" }, new[] { "cmbitem", "txtdesc", "txtqty", "txtprice" }.Select(n => Text(f, n)));
                 Ui.Get<TextBox>(f, "txtqty").Text = "5";
                 Ui.Get<Button>(f, "btnOK").PerformClick();
             });
@@ -87,6 +95,7 @@ namespace InventoryManagementSystem.Tests
             Assert.Equal(new[] { "Record SuccessFully Edited" }, msgs);
             Assert.Equal("Pen|blue|5.0|100.0", TestDb.Scalar("select Item||'|'||Description||'|'||Quantity||'|'||Price from Itemdetails where Item='Pen'"));
             Assert.Equal(new[] { "1300", "1460.68", "960.68" }, new[] { "lbltotal", "lblgtotal", "lblbalance" }.Select(n => Text(mi, n)));
+            Assert.Contains("1 Road", Text(mi, "lbladdcust"));
             main.Close();
         }
 

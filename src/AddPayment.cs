@@ -34,14 +34,14 @@ namespace InventoryManagementSystem
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
-            float amt;
-            if (!float.TryParse(txtamount.Text, out amt) || amt <= 0)
+            decimal amt;
+            if (!decimal.TryParse(txtamount.Text, out amt) || amt <= 0)
             {
                 MessageBox.Show("Please Enter Amount");
                 txtamount.Focus();
                 return;
             }
-            if (amt > bal)
+            if (amt > (decimal)bal)
             {
                 MessageBox.Show("Amount is more than the balance");
                 txtamount.Focus();
@@ -58,7 +58,7 @@ namespace InventoryManagementSystem
             cls.cmd.Parameters.Add("@PaymentDate", OleDbType.Date).Value = dtpdate.Value;
             cls.cmd.Parameters.Add("@Amount", OleDbType.Double).Value = amt;
             cls.cmd.ExecuteNonQuery();
-            cls.cmd.CommandText = "Update Invoice set amountdue=Round(amountdue-@Amount,2) where Invoiceno=@Invoiceno and BranchId=@BranchId";
+            cls.cmd.CommandText = "Update Invoice set amountdue=amountdue-@Amount where Invoiceno=@Invoiceno and BranchId=@BranchId";
             cls.cmd.Parameters.Clear();
             cls.cmd.Parameters.Add("@Amount", OleDbType.Double).Value = amt;
             cls.cmd.Parameters.Add("@Invoiceno", OleDbType.VarChar).Value = lblinvoiceno.Text;

@@ -58,7 +58,7 @@ namespace InventoryManagementSystem.Tests
         }
 
         [Fact]
-        public void APaymentOverTheBalanceIsRefusedAndAPartIsRecorded()
+        public void APaymentOverTheBalanceIsRefusedAndEachPaymentTakesExactlyItsAmount()
         {
             ModifyInvoice mi;
             var main = OpenInvoice(out mi);
@@ -67,13 +67,24 @@ namespace InventoryManagementSystem.Tests
                 Assert.Equal("623.6", Text(f, "lblbalance"));
                 Ui.Get<TextBox>(f, "txtamount").Text = "700";
                 Ui.Get<Button>(f, "btnSave").PerformClick();
-                Ui.Get<TextBox>(f, "txtamount").Text = "200";
+                Ui.Get<TextBox>(f, "txtamount").Text = "123.4567";
                 Ui.Get<Button>(f, "btnSave").PerformClick();
             })));
 
             Assert.Equal(new[] { "Amount is more than the balance", "Payment SuccessFully Added" }, msgs);
-            Assert.Equal("INV1|1|200.0", TestDb.Scalar("select Invoiceno||'|'||BranchId||'|'||Amount from SalesPayment"));
-            Assert.Equal("423.6", TestDb.Scalar("select amountdue||'' from Invoice"));
+            mi = FromList(main, 500.14);
+            Assert.Equal(new[] { "500.1433", "623.4567" }, new[] { "lblbalance", "lblpaidamount" }.Select(n => Text(mi, n)));
+            // Then the whole balance shown.
+            msgs = Ui.Run(() => Ui.Get<Button>(mi, "btnaddpayment").PerformClick(), f => f.BeginInvoke((Action)(() =>
+            {
+                Ui.Get<TextBox>(f, "txtamount").Text = Text(f, "lblbalance");
+                Ui.Get<Button>(f, "btnSave").PerformClick();
+            })));
+
+            Assert.Equal(new[] { "Payment SuccessFully Added" }, msgs);
+            mi = FromList(main, 0.0);
+            Assert.Equal(new[] { "0", "1123.6" }, new[] { "lblbalance", "lblpaidamount" }.Select(n => Text(mi, n)));
+            Assert.Equal("INV1|1|123.4567 INV1|1|500.1433", TestDb.Scalar("select group_concat(Invoiceno||'|'||BranchId||'|'||Amount,' ') from SalesPayment"));
             main.Close();
         }
 

@@ -990,7 +990,8 @@ namespace InventoryManagementSystem
 
         private void ModifyInvoice_Load(object sender, EventArgs e)
         {
-           
+            // Mono stacks the grid beneath panel3 when an empty AutoSize label comes before it.
+            dgv1.BringToFront();
         }
 
       

@@ -7,6 +7,7 @@ namespace InventoryManagementSystem
     public partial class AddItems : Form
     {
         private Class1 cls = new Class1();
+        private int id;
 
         public AddItems()
         {
@@ -20,8 +21,34 @@ namespace InventoryManagementSystem
         public void cust(int id) { }
 
         /// <summary>
-        /// Enters the item into Items with the columns that the invoice and order lines and the
-        /// stock reports read. A number that does not convert is reported and nothing is written.
+        /// Shows the item for change: Save then updates its row instead of entering a new one.
+        /// </summary>
+        public void filldata(int itemid)
+        {
+            id = itemid;
+            cls.cmd.CommandText = "Select * from Items where Itemid=@Itemid";
+            cls.cmd.Parameters.Clear();
+            cls.cmd.Parameters.AddWithValue("@Itemid", id);
+            cls.con.Open();
+            cls.dr = cls.cmd.ExecuteReader();
+            if (cls.dr.Read())
+            {
+                txtitemname.Text = cls.dr["ItemName"].ToString();
+                txtitemno.Text = cls.dr["Item_Number"].ToString();
+                txtdescription.Text = cls.dr["Description"].ToString();
+                txtcost.Text = cls.dr["Cost"].ToString();
+                txtsellingprice.Text = cls.dr["SellingPrice"].ToString();
+                txtstocked.Text = cls.dr["Stocked"].ToString();
+                txtreorder.Text = cls.dr["Reorder_Level"].ToString();
+            }
+            cls.dr.Close();
+            cls.con.Close();
+        }
+
+        /// <summary>
+        /// Enters the item into Items (or updates its row when opened by filldata) with the columns
+        /// that the invoice and order lines and the stock reports read. A number that does not
+        /// convert is reported and nothing is written.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
@@ -30,7 +57,8 @@ namespace InventoryManagementSystem
                 MessageBox.Show("Enter the Item Name and the Selling Price");
                 return;
             }
-            cls.cmd.CommandText = "Insert into Items (ItemName,Item_Number,Description,Cost,SellingPrice,Stocked,Reorder_Level) Values(@ItemName,@Item_Number,@Description,@Cost,@SellingPrice,@Stocked,@Reorder_Level)";
+            cls.cmd.CommandText = id == 0 ? "Insert into Items (ItemName,Item_Number,Description,Cost,SellingPrice,Stocked,Reorder_Level) Values(@ItemName,@Item_Number,@Description,@Cost,@SellingPrice,@Stocked,@Reorder_Level)"
+                : "Update Items set ItemName=@ItemName,Item_Number=@Item_Number,Description=@Description,Cost=@Cost,SellingPrice=@SellingPrice,Stocked=@Stocked,Reorder_Level=@Reorder_Level where Itemid=@Itemid";
             cls.cmd.Parameters.Clear();
             cls.cmd.Parameters.Add("@ItemName", OleDbType.VarChar).Value = txtitemname.Text;
             cls.cmd.Parameters.Add("@Item_Number", OleDbType.VarChar).Value = txtitemno.Text;
@@ -39,12 +67,17 @@ namespace InventoryManagementSystem
             cls.cmd.Parameters.Add("@SellingPrice", OleDbType.Currency).Value = txtsellingprice.Text;
             cls.cmd.Parameters.Add("@Stocked", OleDbType.Integer).Value = txtstocked.Text;
             cls.cmd.Parameters.Add("@Reorder_Level", OleDbType.Integer).Value = txtreorder.Text;
+            if (id != 0) cls.cmd.Parameters.Add("@Itemid", OleDbType.Integer).Value = id;
             try
             {
                 cls.con.Open();
                 cls.cmd.ExecuteNonQuery();
                 MessageBox.Show("Item Saved");
-                ClearText();
+                // An item opened for change goes back to the list; a new one leaves the screen empty for the next.
+                if (id == 0)
+                    ClearText();
+                else
+                    Close();
             }
             catch (Exception ex)
             {

@@ -41,6 +41,7 @@ namespace InventoryManagementSystem
             this.dgvitems.Name = "dgvitems";
             this.dgvitems.ReadOnly = true;
             this.dgvitems.TabIndex = 0;
+            this.dgvitems.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvitems_CellDoubleClick);
             // 
             // SearchItems
             // 

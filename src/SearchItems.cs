@@ -25,5 +25,19 @@ namespace InventoryManagementSystem
             new OleDbDataAdapter("Select Itemid,ItemName,Item_Number,Description,Cost,SellingPrice,Stocked,Reorder_Level from Items", cls.con).Fill(dt);
             dgvitems.DataSource = dt;
         }
+
+        /// <summary>
+        /// Opens the double-clicked item in AddItems for change, then lists the items again.
+        /// </summary>
+        private void dgvitems_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+            {
+                AddItems ai = new AddItems();
+                ai.filldata(Convert.ToInt32(dgvitems["Itemid", e.RowIndex].Value));
+                ai.ShowDialog();
+                SearchItems_Load(sender, e);
+            }
+        }
     }
 }

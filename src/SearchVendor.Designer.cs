@@ -68,6 +68,7 @@ namespace InventoryManagementSystem
             this.dgv1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgv1.Size = new System.Drawing.Size(660, 283);
             this.dgv1.TabIndex = 2;
+            this.dgv1.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv1_CellDoubleClick);
             // 
             // btnOK
             // 

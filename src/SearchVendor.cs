@@ -7,7 +7,8 @@ namespace InventoryManagementSystem
 {
     /// <summary>
     /// Lists the active vendors, narrowed by the start of the company name. From Main it is the list
-    /// of vendors; after srv(true) it picks one: Select keeps its VendorID for vid().
+    /// of vendors, where a double-clicked vendor opens in AddVendor for change; after srv(true) it
+    /// picks one: Select keeps its VendorID for vid().
     /// </summary>
     public partial class SearchVendor : Form
     {
@@ -45,6 +46,18 @@ namespace InventoryManagementSystem
             {
                 id = Convert.ToInt32(dgv1.CurrentRow.Cells["VendorID"].Value);
                 Close();
+            }
+        }
+
+        private void dgv1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (!btnOK.Visible && e.RowIndex >= 0)
+            {
+                AddVendor av = new AddVendor();
+                av.filldata(Convert.ToInt32(dgv1["VendorID", e.RowIndex].Value));
+                av.ShowDialog();
+                dt.Clear();
+                SearchVendor_Load(sender, e);
             }
         }
 

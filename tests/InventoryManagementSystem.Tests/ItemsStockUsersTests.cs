@@ -49,6 +49,31 @@ namespace InventoryManagementSystem.Tests
             main.Close();
         }
 
+        [Fact]
+        public void AnItemOpenedFromListOfItemsIsChangedInItsRow()
+        {
+            var main = Start();
+            TestDb.Exec("insert into Items (ItemName, Cost, SellingPrice, Reorder_Level) values ('Bolt', 2, 2.5, 10), ('Nut', 0.5, 1, 5)");
+            var list = Open(main, "listOfItemsToolStripMenuItem");
+            var grid = Ui.Get<DataGridView>(list, "dgvitems");
+            string shown = null, afterEmpty = null;
+            var messages = Ui.Run(() => Ui.DoubleClick(grid, 1), f => f.BeginInvoke((System.Action)(() =>
+            {
+                shown = Ui.Get<TextBox>(f, "txtitemname").Text + "|" + Ui.Get<TextBox>(f, "txtsellingprice").Text;
+                Fill(f, "txtitemname", "");
+                Ui.Get<Button>(f, "btnSave").PerformClick();
+                afterEmpty = Row("select group_concat(ItemName) from Items");
+                Fill(f, "txtitemname", "Nut", "txtsellingprice", "1.25", "txtreorder", "8");
+                Ui.Get<Button>(f, "btnSave").PerformClick();
+            })));
+            Assert.Equal("Nut|1", shown);
+            Assert.Equal(new[] { "Enter the Item Name and the Selling Price", "Item Saved" }, messages);
+            Assert.Equal("Bolt,Nut", afterEmpty);
+            Assert.Equal("Bolt|2.5|10;Nut|1.25|8", string.Join(";", TestDb.Rows("select ItemName, SellingPrice, Reorder_Level from Items").Select(r => string.Join("|", r))));
+            Assert.Equal("1.25|8", grid.Rows[1].Cells["SellingPrice"].Value + "|" + grid.Rows[1].Cells["Reorder_Level"].Value);
+            main.Close();
+        }
+
         [Theory]
         [InlineData("unitOfMeasureToolStripMenuItem", "txtunitname", "txtdescription", "UnitofMeasure")]
         [InlineData("godownToolStripMenuItem2", "txtgodownname", "txtlocation", "Godown")]

@@ -24,8 +24,7 @@ namespace InventoryManagementSystem.Tests
             {
                 var grid = Ui.Get<DataGridView>(f, "dgvcust");
                 var row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Company"].Value == company);
-                grid.GetType().GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
+                Ui.DoubleClick(grid, row.Index);
             };
         }
 

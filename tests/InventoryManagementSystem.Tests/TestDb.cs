@@ -117,6 +117,13 @@ namespace InventoryManagementSystem.Tests
             ((ToolStripItem)typeof(Main).GetField(entry, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(main)).PerformClick();
         }
 
+        /// <summary>Double-clicks a row of the grid, as a user choosing it.</summary>
+        public static void DoubleClick(DataGridView grid, int row)
+        {
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
+        }
+
         /// <summary>Finds a control of the form by its designer name.</summary>
         public static T Get<T>(Control form, string name) where T : Control
         {

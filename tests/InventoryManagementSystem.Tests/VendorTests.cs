@@ -38,5 +38,27 @@ namespace InventoryManagementSystem.Tests
             Assert.Equal(new[] { "Best" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Company"].Value));
             main.Close();
         }
+
+        [Fact]
+        public void AVendorOpenedFromListOfVendorsIsChangedInItsRow()
+        {
+            TestDb.Fresh();
+            TestDb.Exec("insert into Vendors (Company,Phone,MailCity,Active) values ('Acme','111','Agra','1'),('Best','222','Goa','1')");
+            var main = new Main();
+            main.Show();
+            var list = Open<SearchVendor>(main, "modifyVendorToolStripMenuItem");
+            string shown = null;
+            var messages = Ui.Run(() => Ui.DoubleClick(Ui.Get<DataGridView>(list, "dgv1"), 1), f => f.BeginInvoke((Action)(() =>
+            {
+                shown = Ui.Get<TextBox>(f, "txtcompany").Text + "|" + Ui.Get<TextBox>(f, "txtphone").Text;
+                Ui.Get<TextBox>(f, "txtphone").Text = "333";
+                Ui.Get<TextBox>(f, "txtmailcity").Text = "Pune";
+                Ui.Get<Button>(f, "btnOK").PerformClick();
+            })));
+            Assert.Equal("Best|222", shown);
+            Assert.Equal(new[] { "Update Successfully" }, messages);
+            Assert.Equal(new[] { "Acme|111|Agra|1", "Best|333|Pune|1" }, TestDb.Rows("select Company,Phone,MailCity,Active from Vendors").Select(r => string.Join("|", r)));
+            main.Close();
+        }
     }
 }

@@ -31,7 +31,7 @@ namespace InventoryManagementSystem
             }
             else
             {
-                cls.cmd.CommandText = "Insert into Customers (Company,FName,LName,MailAddress,MailCity,MailState,MailCountry,MailZip,Email,Phone,Mobile,BranchId) values (@Company,@FName,@LName,@MailAddress,@MailCity,@MailState,@MailCountry,@MailZip,@Email,@Phone,@Mobile,@BranchId)";
+                cls.cmd.CommandText = "Insert into Customers (Company,FName,LName,MailAddress,MailCity,MailState,MailCountry,MailZip,Email,Phone,Mobile,SalesPerson,BranchId) values (@Company,@FName,@LName,@MailAddress,@MailCity,@MailState,@MailCountry,@MailZip,@Email,@Phone,@Mobile,@SalesPerson,@BranchId)";
                 cls.cmd.Parameters.Clear();
                 cls.cmd.Parameters.AddWithValue("@Company", txtcompany.Text);
                 cls.cmd.Parameters.AddWithValue("@FName", txtfname.Text);
@@ -44,6 +44,7 @@ namespace InventoryManagementSystem
                 cls.cmd.Parameters.AddWithValue("@Email", txtemail.Text);
                 cls.cmd.Parameters.AddWithValue("@Phone", txtphone.Text);
                 cls.cmd.Parameters.AddWithValue("@Mobile", txtmobile.Text);
+                cls.cmd.Parameters.AddWithValue("@SalesPerson", txtsalesperson.Text);
                 cls.cmd.Parameters.AddWithValue("@BranchId", bid);
                 cls.con.Open();
                 cls.cmd.ExecuteNonQuery();

@@ -42,6 +42,10 @@ namespace InventoryManagementSystem
             this.txtstocked = new System.Windows.Forms.TextBox();
             this.label7 = new System.Windows.Forms.Label();
             this.txtreorder = new System.Windows.Forms.TextBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.txttarget = new System.Windows.Forms.TextBox();
+            this.label9 = new System.Windows.Forms.Label();
+            this.txtlocation = new System.Windows.Forms.TextBox();
             this.btnSave = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
@@ -161,12 +165,45 @@ namespace InventoryManagementSystem
             this.txtreorder.TabIndex = 13;
             this.txtreorder.Text = "0";
             // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Location = new System.Drawing.Point(12, 200);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(82, 13);
+            this.label8.TabIndex = 14;
+            this.label8.Text = "Target Quantity";
+            // 
+            // txttarget
+            // 
+            this.txttarget.Location = new System.Drawing.Point(120, 197);
+            this.txttarget.Name = "txttarget";
+            this.txttarget.Size = new System.Drawing.Size(200, 20);
+            this.txttarget.TabIndex = 15;
+            this.txttarget.Text = "0";
+            // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.Location = new System.Drawing.Point(12, 226);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(48, 13);
+            this.label9.TabIndex = 16;
+            this.label9.Text = "Location";
+            // 
+            // txtlocation
+            // 
+            this.txtlocation.Location = new System.Drawing.Point(120, 223);
+            this.txtlocation.Name = "txtlocation";
+            this.txtlocation.Size = new System.Drawing.Size(200, 20);
+            this.txtlocation.TabIndex = 17;
+            // 
             // btnSave
             // 
-            this.btnSave.Location = new System.Drawing.Point(120, 197);
+            this.btnSave.Location = new System.Drawing.Point(120, 249);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(75, 23);
-            this.btnSave.TabIndex = 14;
+            this.btnSave.TabIndex = 18;
             this.btnSave.Text = "Save";
             this.btnSave.UseVisualStyleBackColor = true;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
@@ -175,8 +212,12 @@ namespace InventoryManagementSystem
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(340, 230);
+            this.ClientSize = new System.Drawing.Size(340, 282);
             this.Controls.Add(this.btnSave);
+            this.Controls.Add(this.txtlocation);
+            this.Controls.Add(this.label9);
+            this.Controls.Add(this.txttarget);
+            this.Controls.Add(this.label8);
             this.Controls.Add(this.txtreorder);
             this.Controls.Add(this.label7);
             this.Controls.Add(this.txtstocked);
@@ -214,6 +255,10 @@ namespace InventoryManagementSystem
         private System.Windows.Forms.TextBox txtstocked;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.TextBox txtreorder;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.TextBox txttarget;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.TextBox txtlocation;
         private System.Windows.Forms.Button btnSave;
     }
 }

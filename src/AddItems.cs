@@ -40,6 +40,8 @@ namespace InventoryManagementSystem
                 txtsellingprice.Text = cls.dr["SellingPrice"].ToString();
                 txtstocked.Text = cls.dr["Stocked"].ToString();
                 txtreorder.Text = cls.dr["Reorder_Level"].ToString();
+                txttarget.Text = cls.dr["Target_Quantity"].ToString();
+                txtlocation.Text = cls.dr["Location"].ToString();
             }
             cls.dr.Close();
             cls.con.Close();
@@ -57,8 +59,8 @@ namespace InventoryManagementSystem
                 MessageBox.Show("Enter the Item Name and the Selling Price");
                 return;
             }
-            cls.cmd.CommandText = id == 0 ? "Insert into Items (ItemName,Item_Number,Description,Cost,SellingPrice,Stocked,Reorder_Level) Values(@ItemName,@Item_Number,@Description,@Cost,@SellingPrice,@Stocked,@Reorder_Level)"
-                : "Update Items set ItemName=@ItemName,Item_Number=@Item_Number,Description=@Description,Cost=@Cost,SellingPrice=@SellingPrice,Stocked=@Stocked,Reorder_Level=@Reorder_Level where Itemid=@Itemid";
+            cls.cmd.CommandText = id == 0 ? "Insert into Items (ItemName,Item_Number,Description,Cost,SellingPrice,Stocked,Reorder_Level,Target_Quantity,Location) Values(@ItemName,@Item_Number,@Description,@Cost,@SellingPrice,@Stocked,@Reorder_Level,@Target_Quantity,@Location)"
+                : "Update Items set ItemName=@ItemName,Item_Number=@Item_Number,Description=@Description,Cost=@Cost,SellingPrice=@SellingPrice,Stocked=@Stocked,Reorder_Level=@Reorder_Level,Target_Quantity=@Target_Quantity,Location=@Location where Itemid=@Itemid";
             cls.cmd.Parameters.Clear();
             cls.cmd.Parameters.Add("@ItemName", OleDbType.VarChar).Value = txtitemname.Text;
             cls.cmd.Parameters.Add("@Item_Number", OleDbType.VarChar).Value = txtitemno.Text;
@@ -67,6 +69,8 @@ namespace InventoryManagementSystem
             cls.cmd.Parameters.Add("@SellingPrice", OleDbType.Currency).Value = txtsellingprice.Text;
             cls.cmd.Parameters.Add("@Stocked", OleDbType.Integer).Value = txtstocked.Text;
             cls.cmd.Parameters.Add("@Reorder_Level", OleDbType.Integer).Value = txtreorder.Text;
+            cls.cmd.Parameters.Add("@Target_Quantity", OleDbType.Integer).Value = txttarget.Text;
+            cls.cmd.Parameters.Add("@Location", OleDbType.VarChar).Value = txtlocation.Text;
             if (id != 0) cls.cmd.Parameters.Add("@Itemid", OleDbType.Integer).Value = id;
             try
             {
@@ -95,6 +99,8 @@ namespace InventoryManagementSystem
             txtsellingprice.Text = "0";
             txtstocked.Text = "0";
             txtreorder.Text = "0";
+            txttarget.Text = "0";
+            txtlocation.Text = "";
         }
     }
 }

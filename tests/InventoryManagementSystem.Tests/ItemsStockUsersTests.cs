@@ -53,7 +53,7 @@ namespace InventoryManagementSystem.Tests
         public void AnItemOpenedFromListOfItemsIsChangedInItsRow()
         {
             var main = Start();
-            TestDb.Exec("insert into Items (ItemName, Cost, SellingPrice, Reorder_Level) values ('Bolt', 2, 2.5, 10), ('Nut', 0.5, 1, 5)");
+            TestDb.Exec("insert into Items (ItemName, Cost, SellingPrice, Reorder_Level, Target_Quantity) values ('Bolt', 2, 2.5, 10, 20), ('Nut', 0.5, 1, 5, 9)");
             var list = Open(main, "listOfItemsToolStripMenuItem");
             var grid = Ui.Get<DataGridView>(list, "dgvitems");
             string shown = null, afterEmpty = null;

@@ -58,9 +58,15 @@ namespace InventoryManagementSystem
             cls.cmd.Parameters.Add("@PaymentDate", OleDbType.Date).Value = dtpdate.Value;
             cls.cmd.Parameters.Add("@Amount", OleDbType.Double).Value = amt;
             cls.cmd.ExecuteNonQuery();
-            cls.cmd.CommandText = "Update Invoice set amountdue=amountdue-@Amount where Invoiceno=@Invoiceno and BranchId=@BranchId";
+            // The new amount due is worked out in decimal, so paying the whole balance leaves 0.
+            cls.cmd.CommandText = "Select amountdue from Invoice where Invoiceno=@Invoiceno and BranchId=@BranchId";
             cls.cmd.Parameters.Clear();
-            cls.cmd.Parameters.Add("@Amount", OleDbType.Double).Value = amt;
+            cls.cmd.Parameters.Add("@Invoiceno", OleDbType.VarChar).Value = lblinvoiceno.Text;
+            cls.cmd.Parameters.Add("@BranchId", OleDbType.Integer).Value = bid;
+            decimal due = Convert.ToDecimal(cls.cmd.ExecuteScalar()) - amt;
+            cls.cmd.CommandText = "Update Invoice set amountdue=@amountdue where Invoiceno=@Invoiceno and BranchId=@BranchId";
+            cls.cmd.Parameters.Clear();
+            cls.cmd.Parameters.Add("@amountdue", OleDbType.Double).Value = due;
             cls.cmd.Parameters.Add("@Invoiceno", OleDbType.VarChar).Value = lblinvoiceno.Text;
             cls.cmd.Parameters.Add("@BranchId", OleDbType.Integer).Value = bid;
             cls.cmd.ExecuteNonQuery();

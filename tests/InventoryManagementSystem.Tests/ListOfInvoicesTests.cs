@@ -85,6 +85,21 @@ namespace InventoryManagementSystem.Tests
             mi = FromList(main, 0.0);
             Assert.Equal(new[] { "0", "1123.6" }, new[] { "lblbalance", "lblpaidamount" }.Select(n => Text(mi, n)));
             Assert.Equal("INV1|1|123.4567 INV1|1|500.1433", TestDb.Scalar("select group_concat(Invoiceno||'|'||BranchId||'|'||Amount,' ') from SalesPayment"));
+
+            // Unpaid, 1123.60: 500, then the balance shown, leaves exactly 0.
+            TestDb.Exec("update Invoice set amountdue=1123.6");
+            mi = FromList(main, 1123.6);
+            foreach (var amount in new[] { "500", null })
+            {
+                Ui.Run(() => Ui.Get<Button>(mi, "btnaddpayment").PerformClick(), f => f.BeginInvoke((Action)(() =>
+                {
+                    Ui.Get<TextBox>(f, "txtamount").Text = amount ?? Text(f, "lblbalance");
+                    Ui.Get<Button>(f, "btnSave").PerformClick();
+                })));
+                mi = FromList(main, amount == null ? 0.0 : 623.6);
+                Assert.Equal(amount == null ? "0" : "623.6", Text(mi, "lblbalance"));
+            }
+            Assert.Equal("0.0", TestDb.Scalar("select amountdue||'' from Invoice"));
             main.Close();
         }
 

@@ -19,6 +19,10 @@ namespace InventoryManagementSystem.Tests
     {
         public static string Fresh()
         {
+            // Mono's finalizer thread has crashed in libgdiplus freeing fonts while a test drew:
+            // the last test's forms are freed here, while nothing draws.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             string dir = Path.Combine(Path.GetTempPath(), "ims-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(dir, "Data"));
             Environment.CurrentDirectory = dir;

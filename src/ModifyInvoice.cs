@@ -77,11 +77,13 @@ namespace InventoryManagementSystem
             {
                 cmd.CommandText = "Select taxtype from invoice where Invoiceno=@Invoiceno";
                 cmd.Parameters.AddWithValue("@Invoiceno", invval);
-                // taxtype is static, so a previous invoice's value remains if this query fails.
                 taxtype = cmd.ExecuteScalar().ToString();
             }
             catch (Exception ex)
             {
+                // taxtype is static: a missing invoice or a failed query must not leave the
+                // previous invoice's value.
+                taxtype = "";
             }
             // Clears the invoice parameter so the rate queries below run with no parameters.
             cmd.Parameters.Clear();
@@ -249,7 +251,7 @@ namespace InventoryManagementSystem
                 dgv1.DataSource = bsidetails;
                 // Hides the item Id column. Index 0 here is the designer's "No." column, so the
                 // bound Id sits at index 1.
-                dgv1.Columns[0].Visible = false;
+                dgv1.Columns[1].Visible = false;
                 dgv1.Columns[2].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 
             }
@@ -316,8 +318,9 @@ namespace InventoryManagementSystem
                 {
                     cls.cmd.ExecuteNonQuery();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
                 // Clearing before Fill keeps rows from being appended twice. All three tables are
                 // refilled because Clear empties the whole DataSet. The grid is unbound meanwhile, so it
@@ -338,8 +341,8 @@ namespace InventoryManagementSystem
 
         /// <summary>
         /// Opens the add-customer dialog, then rebinds the customer combo to a fresh list of all
-        /// customers with no branch filter. The name and address labels are unbound, so only the id
-        /// label follows the selection.
+        /// customers with no branch filter. The name and address labels are bound to that list
+        /// again, the id label last, so the address follows the selection.
         /// </summary>
         private void ckadd_CheckedChanged(object sender, EventArgs e)
         {
@@ -362,7 +365,6 @@ namespace InventoryManagementSystem
             cmbCustomername.ValueMember = "CustomerID";
 
             lblcustid.DataBindings.Clear();
-            lblcustid.DataBindings.Add("Text", bscust, "CustomerID");
             lblfname.DataBindings.Clear();
             lbllname.DataBindings.Clear();
             lbladdress.DataBindings.Clear();
@@ -374,6 +376,15 @@ namespace InventoryManagementSystem
 
             cmbCustomername.DataBindings.Clear();
             cmbCustomername.DataBindings.Clear();
+            lblfname.DataBindings.Add("Text", bscust, "FName");
+            lbllname.DataBindings.Add("Text", bscust, "LName");
+            lbladdress.DataBindings.Add("Text", bscust, "MailAddress");
+            lblcity.DataBindings.Add("Text", bscust, "Mailcity");
+            lblstate.DataBindings.Add("Text", bscust, "MailState");
+            lblcountry.DataBindings.Add("Text", bscust, "MailCountry");
+            lblzipcode.DataBindings.Add("Text", bscust, "MailZip");
+            lblemail.DataBindings.Add("Text", bscust, "Email");
+            lblcustid.DataBindings.Add("Text", bscust, "CustomerID");
         }
 
         /// <summary>
@@ -418,8 +429,8 @@ namespace InventoryManagementSystem
             string[] tens = { " Zero ", " Ten ", " Twenty ", " Thirty ", " Forty ",
                            " Fifty ", " Sixty ", " Seventy ", " Eighty ", " Ninety "};
             string[] thou ={"", "Thousand","Lakh",
-               "Crore","Trillion","Quadrillion",
-               "Quintillion"};
+               "Crore","Arab","Kharab",
+               "Neel"};
             bool isNegative = false;
             if (inputNum < 0)
             {
@@ -578,9 +589,10 @@ namespace InventoryManagementSystem
             {
                 MessageBox.Show("Please Select item first");
                 dgv1.Focus();
+                // Without a row, the static values still hold an earlier row's line.
+                cls.con.Close();
+                return;
             }
-            // tname is static and is not reset, so after a failed selection it can still hold an
-            // earlier row's name.
             if (tname != null)
             {
 
@@ -632,7 +644,8 @@ namespace InventoryManagementSystem
                 cls.con.Close();
                 updatestatus();
             }
-
+            con.Close();
+            cls.con.Close();
         }
 
         private void ckdelitem_CheckedChanged(object sender, EventArgs e)
@@ -645,7 +658,7 @@ namespace InventoryManagementSystem
 
         /// <summary>
         /// Deletes the selected line from the database first, then removes it from the grid. Any
-        /// exception skips both the grid removal and the message.
+        /// exception skips both the grid removal and the success message, and shows its own.
         /// </summary>
         private void deleteitem()
         {
@@ -672,8 +685,10 @@ namespace InventoryManagementSystem
                     MessageBox.Show("Record SuccessFully Deleted");
                     cls.con.Close();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    cls.con.Close();
+                    MessageBox.Show(ex.Message);
                 }
             }
         }
@@ -845,8 +860,9 @@ namespace InventoryManagementSystem
             cls.cmd.Parameters.Add("@Branchid", OleDbType.Integer).Value = bid;
             cls.cmd.ExecuteNonQuery();
 
-            // Stops one short to skip the grid's blank new-row entry. A failing row is skipped
-            // silently and the loop goes on.
+            // Stops one short to skip the grid's blank new-row entry. A failing row is reported
+            // and the loop goes on; the success message then is not shown.
+            bool saved = true;
             for (int i = 0; i < dgv1.Rows.Count - 1; i++)
             {
                 try
@@ -873,11 +889,16 @@ namespace InventoryManagementSystem
                     }
                     cls.cmd.ExecuteNonQuery();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    saved = false;
+                    MessageBox.Show(ex.Message);
                 }
             }
-            MessageBox.Show("Record SuccessFully Edited");
+            if (saved)
+            {
+                MessageBox.Show("Record SuccessFully Edited");
+            }
 
             cls.con.Close();
             Close();

@@ -282,7 +282,7 @@ namespace InventoryManagementSystem
             String str, tmpStr = "", result = "";
             String[] words = { "Zero", "One", "Two", "Three", "Four", "Five", "Six", "Seven", "Eight", "Nine", "Ten", "Eleven", "Twelve", "Thirteen", "Fourteen", "Fifteen", "Sixteen", "Seventeen", "Eighteen", "Nineteen" };
             String[] tens1 = { "Zero", "Ten", "Twenty", "Thirty", "Forty", "Fifty", "Sixty", "Seventy", "Eighty", "Ninety" };
-            String[] scaleText = { "", "Thousand", "Lakh", "Crore", "Trillion", "Quadrillion", "Quintillion" };
+            String[] scaleText = { "", "Thousand", "Lakh", "Crore", "Arab", "Kharab", "Neel" };
             bool isNegative = false;
             if (inputNum < 0)
             {
@@ -640,7 +640,8 @@ namespace InventoryManagementSystem
                         cmd.ExecuteNonQuery();                        
                         // The upper bound leaves out the grid's trailing new-entry row. Each item
                         // is tied to its invoice through the invoice number text, not through a
-                        // generated key.
+                        // generated key. A failing item is reported, and then no success is shown.
+                        bool saved = true;
                         for (int v = 0; v < dgv1.Rows.Count - 1; v++)
                         {
                             
@@ -669,12 +670,18 @@ namespace InventoryManagementSystem
                                 
                                 
                             }
-                            catch (Exception)
-                            { }
+                            catch (Exception ex)
+                            {
+                                saved = false;
+                                MessageBox.Show(ex.Message);
+                            }
 
                         }
                         
-                        MessageBox.Show("Record SuccessFully Added");
+                        if (saved)
+                        {
+                            MessageBox.Show("Record SuccessFully Added");
+                        }
                         con.Close();
                         this.Close();
                     

@@ -122,6 +122,11 @@ namespace InventoryManagementSystem.Tests
             Assert.Equal("Pen|blue|5.0|100.0", TestDb.Scalar("select Item||'|'||Description||'|'||Quantity||'|'||Price from Itemdetails where Item='Pen'"));
             Assert.Equal(new[] { "1300", "1460.68", "960.68" }, new[] { "lbltotal", "lblgtotal", "lblbalance" }.Select(n => Text(mi, n)));
             Assert.Contains("1 Road", Text(mi, "lbladdcust"));
+
+            // An edit closed without OK leaves the discount button working.
+            Ui.Run(() => Ui.Get<CheckBox>(mi, "ckedititem").Checked = false);
+            NewSalesInvoiceTests.Toggle(Ui.Get<CheckBox>(mi, "checkBox1"), f => { Ui.Get<TextBox>(f, "txtrate").Text = "10"; Ui.Get<Button>(f, "btnOK").PerformClick(); });
+            Assert.Equal("10", Text(mi, "lbldischarges"));
             main.Close();
         }
 
@@ -143,10 +148,16 @@ namespace InventoryManagementSystem.Tests
         }
 
         [Fact]
-        public void FindChangesTheInvoicesCustomerAndItsAddress()
+        public void FindChangesTheInvoicesCustomerAndItsAddressAlsoAfterAnAdd()
         {
             ModifyInvoice mi;
             var main = OpenInvoice(out mi);
+            // After a customer is added, the address still follows the chosen customer.
+            NewSalesInvoiceTests.Toggle(Ui.Get<CheckBox>(mi, "ckadd"), f =>
+            {
+                Ui.Get<TextBox>(f, "txtcompany").Text = "Kappa";
+                Ui.Get<Button>(f, "btnSave").PerformClick();
+            });
             NewSalesInvoiceTests.Toggle(Ui.Get<CheckBox>(mi, "ckfind"), NewSalesInvoiceTests.Pick("Zeta"));
 
             Assert.Equal("Zeta", Text(mi, "cmbCustomername"));

@@ -139,7 +139,6 @@ namespace InventoryManagementSystem
                     else
                     {
                         int tempshipping = 0;
-                        txtshipping.Text = tempshipping.ToString();
                         float t = float.Parse(tempstr) - tempshipping;
                         total = (float)(total + t);
                     }
@@ -293,7 +292,7 @@ namespace InventoryManagementSystem
             string[] words0 = { "Zero", "One", "Two", "Three", "Four", "Five", "Six", "Seven", "Eight", "Nine", "Ten", "Eleven ",
                         "Twelve ", "Thirteen ", "Fourteen ", "Fifteen ", "Sixteen ", "Seventeen ", "Eighteen ", "Nineteen " };
             string[] words1 = { " Zero ", " Ten ", " Twenty ", " Thirty ", " Forty ", " Fifty ", " Sixty ", " Seventy ", " Eighty ", " Ninety " };
-            string[] words2 = { "", "Thousand", "Lakh", "Crore", "Trillion", "Quadrillion", "Quintillion" };
+            string[] words2 = { "", "Thousand", "Lakh", "Crore", "Arab", "Kharab", "Neel" };
 
             bool isNegative = false;
             if (inputNum < 0)
@@ -405,7 +404,6 @@ namespace InventoryManagementSystem
                     else
                     {
                         decimal tempshipping = 0;
-                        txtshipping.Text = tempshipping.ToString();
                         float t = float.Parse(temp) - (float)tempshipping;
                         subtot = (float)(subtot + t);
                     }
@@ -549,6 +547,8 @@ namespace InventoryManagementSystem
                 }
                 catch (Exception e1)
                 {
+                    MessageBox.Show(e1.Message);
+                    return;
                 }
 
                 OleDbConnection myOleDbConnection = null;
@@ -575,6 +575,7 @@ namespace InventoryManagementSystem
                 myOleDbCommand.Parameters.Add(parameter);
 
                 myOleDbCommand.ExecuteNonQuery();
+                myOleDbConnection.Close();
                 //Items are stock Refeshing
                 dgv1.DataSource = null;
                 ds.Clear();
@@ -601,7 +602,6 @@ namespace InventoryManagementSystem
                         else
                         {
                             int tempshipping = 0;
-                            txtshipping.Text = tempshipping.ToString();
                             float t = float.Parse(temp) - tempshipping;
                             subtot = subtot + t;
                         }
@@ -627,7 +627,7 @@ namespace InventoryManagementSystem
             {
                 // Captures the selected row's original values. q and iid are needed after the
                 // dialog to work out the stock difference and the line to update. If no row is
-                // selected, the message below is shown and n keeps any earlier value.
+                // selected, the message below is shown and nothing is edited.
                 iid = int.Parse(dgv1[dgv1.Columns[0].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
                 n = dgv1[dgv1.Columns[1].Index, dgv1.CurrentCell.RowIndex].Value.ToString();
                 q = int.Parse(dgv1[dgv1.Columns[2].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
@@ -639,6 +639,7 @@ namespace InventoryManagementSystem
             {
                 MessageBox.Show("Please insert items first");
                 dgv1.Focus();
+                return;
             }
 
             if (n != null)
@@ -705,10 +706,8 @@ namespace InventoryManagementSystem
 
                 myOleDbCommand.Parameters.Clear();
 
-                parameter = new OleDbParameter("@Stocked", poitem.qty() - q);
-                myOleDbCommand.Parameters.Add(parameter);
                 // Stock moves by the change in quantity rather than the full quantity. For
-                // example, going from 5 to 8 adds 3.
+                // example, going from 5 to 8 adds 3, and from 8 to 5 takes 3 away.
                 if (q < poitem.qty())
                 {
                     myOleDbCommand.CommandText = "Update Items Set Stocked=Stocked+@Stocked where ItemID=" + poitem.itemid();
@@ -720,16 +719,21 @@ namespace InventoryManagementSystem
 
                 if (q > poitem.qty())
                 {
-                    myOleDbCommand.CommandText = "Update Items Set Stocked=Stocked+@Stocked where ItemID=" + poitem.itemid();
+                    myOleDbCommand.CommandText = "Update Items Set Stocked=Stocked-@Stocked where ItemID=" + poitem.itemid();
                     parameter = new OleDbParameter("@Stocked", q - poitem.qty());
                     myOleDbCommand.Parameters.Add(parameter);
 
                     myOleDbCommand.ExecuteNonQuery();
                 }
-                // Runs only when the line now points at a different item than before.
+                // Runs only when the line now points at a different item than before: the old
+                // quantity leaves the old item and goes to the new one, which the difference above
+                // has already reached.
                 if (iid != poitem.itemid())
                 {
-                    myOleDbCommand.CommandText = "Update Items Set Stocked=Stocked+@Stocked where ItemID=" + iid;
+                    myOleDbCommand.Parameters.Clear();
+                    parameter = new OleDbParameter("@Stocked", q);
+                    myOleDbCommand.Parameters.Add(parameter);
+                    myOleDbCommand.CommandText = "Update Items Set Stocked=Stocked-@Stocked where ItemID=" + iid;
 
                     myOleDbCommand.ExecuteNonQuery();
                     myOleDbCommand.CommandText = "Update Items Set Stocked=Stocked+@Stocked where ItemID=" + poitem.itemid();
@@ -758,6 +762,7 @@ namespace InventoryManagementSystem
                 CalcTaxes();
                 updatedatabase();
             }
+            myOleDbConnection.Close();
         }
 
         private void ckdeleteitem_CheckedChanged(object sender, EventArgs e)
@@ -834,6 +839,7 @@ namespace InventoryManagementSystem
                     myOleDbCommand.Parameters.Add(parameter);
 
                     myOleDbCommand.ExecuteNonQuery();
+                    myOleDbConnection.Close();
 
                     int i;
                     int n = 0;
@@ -854,7 +860,6 @@ namespace InventoryManagementSystem
                         else
                         {
                             n = 0;
-                            txtshipping.Text = n.ToString();
                             subtotal = float.Parse(temp) - n;
                             subtot = subtot + subtotal;
                         }
@@ -983,6 +988,7 @@ namespace InventoryManagementSystem
                 parameter = new OleDbParameter("@PayementMethod", comboBox1.Text);
                 myOleDbCommand.Parameters.Add(parameter);
                 myOleDbCommand.ExecuteNonQuery();
+                myOleDbConnection.Close();
             }
             catch (Exception w)
             {
@@ -1096,7 +1102,7 @@ namespace InventoryManagementSystem
                 parameter = new OleDbParameter("@Tg_Tax2_Applies", "0");
                 myOleDbCommand.Parameters.Add(parameter);
 
-                parameter = new OleDbParameter("@Total", lbltotal.Text);
+                parameter = new OleDbParameter("@SubTotal", lblsubtotal.Text);
                 myOleDbCommand.Parameters.Add(parameter);
 
                 parameter = new OleDbParameter("@Tax1", Convert.ToDouble(lblCST.Text));
@@ -1111,10 +1117,15 @@ namespace InventoryManagementSystem
                 parameter = new OleDbParameter("@Additional_Charge", "0");
                 myOleDbCommand.Parameters.Add(parameter);
 
-                parameter = new OleDbParameter("@SubTotal", lblsubtotal.Text);
+                parameter = new OleDbParameter("@Total", lbltotal.Text);
                 myOleDbCommand.Parameters.Add(parameter);
 
                 parameter = new OleDbParameter("@Notes", nt.ponotes());
+                myOleDbCommand.Parameters.Add(parameter);
+
+                // TotalWords is the last placeholder of the SET list; the parameters after it
+                // are not bound.
+                parameter = new OleDbParameter("@TotalWords", lblwords.Text);
                 myOleDbCommand.Parameters.Add(parameter);
 
                 parameter = new OleDbParameter("@rorder", "0");
@@ -1126,17 +1137,18 @@ namespace InventoryManagementSystem
                 parameter = new OleDbParameter("@Tax_VAT", Convert.ToDouble(lblVAT.Text));
                 myOleDbCommand.Parameters.Add(parameter);
 
-                parameter = new OleDbParameter("@TotalWords", lblwords.Text);
-                myOleDbCommand.Parameters.Add(parameter);
-
                 myOleDbCommand.ExecuteNonQuery();
+                myOleDbConnection.Close();
             }
             catch (Exception w)
             {
+                // A failed header update, such as one with no vendor chosen, is reported and
+                // nothing more is saved.
+                MessageBox.Show(w.Message);
+                return;
             }
 
-            // Runs even if the header update failed, so that the totals and tax columns are
-            // written from the current labels.
+            // Then the totals and tax columns are written from the current labels.
             updatedatabase();
             MessageBox.Show("Edit Successfully");
         }

@@ -118,7 +118,7 @@ namespace InventoryManagementSystem
                                   };
             // The index into this array is the group number i. Index 0 is the three-digit group
             // and has no name.
-            var groupStrings = new[] {"", "Thousand", "Lakh", "Crore", "Trillion", "Quadrillion", "Quintillion"};
+            var groupStrings = new[] {"", "Thousand", "Lakh", "Crore", "Arab", "Kharab", "Neel"};
             int n1, n2, n3, n4;
             int i = 0, n;
             string tmp = "";
@@ -694,8 +694,12 @@ namespace InventoryManagementSystem
                     myConn.Close();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                // A failure, such as no vendor chosen, is reported instead of the success.
+                cls.con.Close();
+                MessageBox.Show(ex.Message);
+                return;
             }
             cls.con.Close();
             MessageBox.Show("Insert Successfully");

@@ -58,9 +58,13 @@ namespace InventoryManagementSystem
             txtdiscount.Text = discount.ToString();
         }
 
+        /// <summary>
+        /// Shows a stored line of an order for editing; its item may be changed.
+        /// </summary>
         public void filldataeditedit(int id, string name, int quantity, float rate, float discount, float amount)
         {
             filldataedit(name, quantity, rate, discount);
+            cmbitem.Enabled = true;
         }
 
         public int itemid() { return iid; }

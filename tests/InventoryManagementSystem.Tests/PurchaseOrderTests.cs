@@ -16,7 +16,7 @@ namespace InventoryManagementSystem.Tests
                         "insert into Items (ItemName,Cost,Stocked) values ('Bolt',50,20),('Nut',2.5,10),('Washer',1,0)");
             if (order)
                 TestDb.Exec("insert into PurchaseOrder (VendorID,PurchaseDate,RequiredDate,Filled,Ship_City,Notes,Total,SubTotal,Tax_Excise,Tax_VAT,Tax_CST,GrandTotal,TaxingScheme,PayementMethod,Ship_Charge)" +
-                            " values (3,'2026-01-05 00:00:00','2026-01-20 00:00:00',0,'Pune','urgent',500,500,0,0,0,500,'GST','Cash',0);" +
+                            " values (3,'2026-01-05 00:00:00','2026-01-20 00:00:00',0,'Pune','urgent',500,500,0,0,0,500,'GST','Cash',25);" +
                             "insert into PurchaseOrderDetails values (1,1,10,50,10),(1,2,20,2.5,0)");
             var main = new Main();
             main.Show();
@@ -104,6 +104,21 @@ namespace InventoryManagementSystem.Tests
         }
 
         [Fact]
+        public void NewPurchaseOrderWithoutAVendorReportsTheFailureAndWritesNothing()
+        {
+            var main = Start(false);
+            TestDb.Exec("update Vendors set Active='0'");
+            var f = Open<NewPurchaseOrder>(main, "newPurchaseOrderToolStripMenuItem");
+            Line(f, "ckadditem", "Bolt", "10");
+            var msgs = Ui.Run(() => Ui.Get<Button>(f, "btnOK").PerformClick());
+            Assert.DoesNotContain("Insert Successfully", msgs);
+            Assert.Single(msgs);
+            Assert.Equal(0L, TestDb.Scalar("select count(*) from PurchaseOrder"));
+            Assert.Equal(20L, Stock("Bolt"));
+            main.Close();
+        }
+
+        [Fact]
         public void ModifyPurchaseOrderChangesALineMovesStockByTheDifferenceAndSaves()
         {
             var main = Start(true);
@@ -117,6 +132,7 @@ namespace InventoryManagementSystem.Tests
 
             Assert.Equal(new[] { "Edit Successfully" }, Ui.Run(() => Ui.Get<Button>(f, "btnOK").PerformClick()));
             Assert.Equal("590.0 590.0 0.0 0.0 0.0 590.0 3 Pune urgent GST 2026-01-05", TestDb.Scalar(Order));
+            Assert.Equal(25.0, Convert.ToDouble(TestDb.Scalar("select Ship_Charge from PurchaseOrder")));
             main.Close();
         }
 
@@ -176,6 +192,13 @@ namespace InventoryManagementSystem.Tests
             Assert.Equal(new[] { "2,15", "3,5" }, TestDb.Rows("select ItemId,Qty from PurchaseOrderDetails order by ItemId").Select(r => r[0] + "," + r[1]));
             Assert.Equal("42.5", L(f, "lbltotal"));
             Assert.Equal("42.5", TestDb.Scalar("select Total||'' from PurchaseOrder"));
+
+            // The Washer line of 5 becomes a Bolt line: 5 leave the washers and go to the bolts.
+            var g = Ui.Get<DataGridView>(f, "dgv1");
+            Row(f, g.Rows.Cast<DataGridViewRow>().First(r => "Washer".Equals(r.Cells[1].Value)).Index);
+            Line(f, "ckedititem", "Bolt", "5");
+            Assert.Equal(new[] { 15L, 0L }, new[] { Stock("Bolt"), Stock("Washer") });
+            Assert.Equal(new[] { "1,5", "2,15" }, TestDb.Rows("select ItemId,Qty from PurchaseOrderDetails order by ItemId").Select(r => r[0] + "," + r[1]));
             main.Close();
         }
     }

@@ -115,8 +115,9 @@ namespace InventoryManagementSystem
         }
         /// <summary>
         /// Compacts the database with the JRO COM engine, which is created late-bound by ProgID, so
-        /// no interop reference is needed. The compacted output goes to Data\IMS.mdb relative to
-        /// the current directory. That file is then moved over mdwfilename.
+        /// no interop reference is needed. The compacted output goes to a new file in the temporary
+        /// folder, as the engine cannot write over its source. That file is then moved over
+        /// mdwfilename.
         /// </summary>
         public static void CompactAccessDB(string connectionString, string mdwfilename)
         {
@@ -124,14 +125,14 @@ namespace InventoryManagementSystem
             Object[] Parms;
 
             Object objJRO = Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine"));
-            // The destination of the compact is fixed here. Only the source comes from the
-            // caller's connectionString.
-            Parms = new Object[] { connectionString, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=Data\\IMS.mdb;Jet OLEDB:Engine Type=5" };
+            // Only the source comes from the caller's connectionString.
+            string compacted = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString() + ".mdb");
+            Parms = new Object[] { connectionString, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + compacted + ";Jet OLEDB:Engine Type=5" };
             objJRO.GetType().InvokeMember("CompactDatabase", System.Reflection.BindingFlags.InvokeMethod, null, objJRO, Parms);
             // The target is deleted first because File.Move throws if the destination already
             // exists.
             System.IO.File.Delete(mdwfilename);
-            System.IO.File.Move("Data\\IMS.mdb", mdwfilename);
+            System.IO.File.Move(compacted, mdwfilename);
             // Releases the COM object so the engine lets go of its handles rather than waiting for
             // finalization.
             System.Runtime.InteropServices.Marshal.ReleaseComObject(objJRO);
@@ -358,9 +359,7 @@ namespace InventoryManagementSystem
             linkLabel8.Visible = false;
             foreach (Form form in MdiChildren)
             {
-                // The existing-instance check looks for type Search, while the form created below
-                // is SearchCustomer.
-                if (form.GetType() == typeof(Search))
+                if (form.GetType() == typeof(SearchCustomer))
                 {
                     form.Focus();
                     return;
@@ -388,9 +387,7 @@ namespace InventoryManagementSystem
             linkLabel8.Visible = false;
             foreach (Form form in MdiChildren)
             {
-                // The existing-instance check looks for type Search, while the form created below
-                // is SearchInvoice.
-                if (form.GetType() == typeof(Search))
+                if (form.GetType() == typeof(SearchInvoice))
                 {
                     form.Focus();
                     return;
@@ -496,24 +493,32 @@ namespace InventoryManagementSystem
         private void linkLabel8_MouseHover(object sender, EventArgs e)
         {
             // The image file name is relative, so it is resolved against the current directory.
-            // Each hover loads a new Image from disk, and the previous one is replaced without
-            // being disposed.
+            // Each hover loads a new Image from disk; the one it replaces is disposed, which
+            // also frees its file.
+            Image old = linkLabel8.Image;
             linkLabel8.Image = Image.FromFile("Swicons1.png");
+            old?.Dispose();
         }
 
         private void linkLabel8_MouseLeave(object sender, EventArgs e)
         {
-            linkLabel8.Image =  Image.FromFile("poby2.png");
+            Image old = linkLabel8.Image;
+            linkLabel8.Image = Image.FromFile("poby2.png");
+            old?.Dispose();
         }
 
         private void linkLabel9_MouseHover(object sender, EventArgs e)
         {
+            Image old = linkLabel9.Image;
             linkLabel9.Image = Image.FromFile("Swicons1.png");
+            old?.Dispose();
         }
 
         private void linkLabel9_MouseLeave(object sender, EventArgs e)
         {
+            Image old = linkLabel9.Image;
             linkLabel9.Image = Image.FromFile("poby2.png");
+            old?.Dispose();
         }
 
         private void Main_Activated(object sender, EventArgs e)

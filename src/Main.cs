@@ -108,6 +108,7 @@ namespace InventoryManagementSystem
             {
                 if (item.GetType() == typeof(SearchPurchaseOrder))
                 {
+                    ((SearchPurchaseOrder)item).PurOrder(true, false, false, false);
                     item.Focus();
                     return;
                 }
@@ -136,6 +137,7 @@ namespace InventoryManagementSystem
             {
                 if (item.GetType() == typeof(SearchPurchaseOrder))
                 {
+                    ((SearchPurchaseOrder)item).PurOrder(false, true, false, false);
                     item.Focus();
                     return;
                 }
@@ -211,6 +213,7 @@ namespace InventoryManagementSystem
             {
                 if (item.GetType() == typeof(SearchPurchaseOrder))
                 {
+                    ((SearchPurchaseOrder)item).PurOrder(false, false, true, false);
                     item.Focus();
                     return;
                 }
@@ -289,6 +292,8 @@ namespace InventoryManagementSystem
             {
                 if (item.GetType() == typeof(SearchPurchaseOrder))
                 {
+                    // An open list takes the mode asked for now.
+                    ((SearchPurchaseOrder)item).PurOrder(false, false, false, true);
                     item.Focus();
                     return;
                 }
@@ -350,6 +355,7 @@ namespace InventoryManagementSystem
             {
                 if (item.GetType() == typeof(SearchPurchaseOrder))
                 {
+                    ((SearchPurchaseOrder)item).PurOrder(false, false, false, true);
                     item.Focus();
                     return;
                 }
@@ -617,11 +623,7 @@ namespace InventoryManagementSystem
             linkLabel8.Visible = false;
             foreach (Form item in MdiChildren)
             {
-                // The instance check looks for AddVendor, while the form created below is Ledgers,
-                // so an open Ledgers window does not stop a second one from being created. The
-                // Payment, Receipt, AccountsDetails and Balance handlers below follow the same
-                // pattern.
-                if (item.GetType() == typeof(AddVendor))
+                if (item.GetType() == typeof(Ledgers))
                 {
                     item.Focus();
                     return;
@@ -645,7 +647,7 @@ namespace InventoryManagementSystem
             linkLabel8.Visible = false;
             foreach (Form item in MdiChildren)
             {
-                if (item.GetType() == typeof(AddVendor))
+                if (item.GetType() == typeof(Payment))
                 {
                     item.Focus();
                     return;
@@ -669,7 +671,7 @@ namespace InventoryManagementSystem
             linkLabel8.Visible = false;
             foreach (Form item in MdiChildren)
             {
-                if (item.GetType() == typeof(AddVendor))
+                if (item.GetType() == typeof(Receipt))
                 {
                     item.Focus();
                     return;
@@ -693,7 +695,7 @@ namespace InventoryManagementSystem
             linkLabel8.Visible = false;
             foreach (Form item in MdiChildren)
             {
-                if (item.GetType() == typeof(AddVendor))
+                if (item.GetType() == typeof(AccountsDetails))
                 {
                     item.Focus();
                     return;
@@ -717,7 +719,7 @@ namespace InventoryManagementSystem
             linkLabel8.Visible = false;
             foreach (Form item in MdiChildren)
             {
-                if (item.GetType() == typeof(AddVendor))
+                if (item.GetType() == typeof(Balance))
                 {
                     item.Focus();
                     return;
@@ -767,8 +769,7 @@ namespace InventoryManagementSystem
 
         /// <summary>
         /// Restore replaces the live database file with the chosen file, overwriting it. The child
-        /// forms are closed first. This copy is not wrapped in a try, so an error such as a locked
-        /// file propagates out of the handler.
+        /// forms are closed first. An error such as a locked file is shown, as Backup does.
         /// </summary>
         private void toolStripMenuItem6_Click(object sender, EventArgs e)
         {
@@ -787,8 +788,15 @@ namespace InventoryManagementSystem
             if (OpenDlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 string FileToCopy = OpenDlg.FileName;
-                System.IO.File.Copy(FileToCopy, Fileloc, true);
-                System.Windows.Forms.MessageBox.Show("Database Successfully Restored");
+                try
+                {
+                    System.IO.File.Copy(FileToCopy, Fileloc, true);
+                    System.Windows.Forms.MessageBox.Show("Database Successfully Restored");
+                }
+                catch (Exception h)
+                {
+                    System.Windows.Forms.MessageBox.Show(h.Message);
+                }
             }
         }
 
@@ -806,8 +814,6 @@ namespace InventoryManagementSystem
             linkLabel8.Visible = false;
             foreach (Form item in MdiChildren)
             {
-                // The instance check looks for ExportData. The Import handler below checks for the
-                // same type, so an open Import window is not detected there.
                 if (item.GetType() == typeof(ExportData))
                 {
                     item.Focus();
@@ -832,7 +838,7 @@ namespace InventoryManagementSystem
             linkLabel8.Visible = false;
             foreach (Form item in MdiChildren)
             {
-                if (item.GetType() == typeof(ExportData))
+                if (item.GetType() == typeof(Import))
                 {
                     item.Focus();
                     return;

@@ -1011,8 +1011,10 @@ namespace InventoryManagementSystem
 
         private void ModifyInvoice_Load(object sender, EventArgs e)
         {
-            // Mono stacks the grid beneath panel3 when an empty AutoSize label comes before it.
+            // Mono stacks the grid beneath panel3 when an empty AutoSize label comes before it,
+            // and makes the bound columns anew when the form is shown: the Id is hidden again.
             dgv1.BringToFront();
+            dgv1.Columns[1].Visible = false;
         }
 
       

@@ -1,7 +1,5 @@
 using System;
-using System.Data.OleDb;
 using System.Windows.Forms;
-using System.Net.Mail;
 namespace InventoryManagementSystem
 {
     /// <summary>
@@ -9,11 +7,6 @@ namespace InventoryManagementSystem
     /// </summary>
     public partial class Main : Form
     {
-        /// <summary>
-        /// Static field shared by every Main instance; starts empty until a branch is set.
-        /// </summary>
-        static string bname = "";
-
         /// <summary>
         /// The menu renderer, the branch chosen in the branch menu and the database objects.
         /// </summary>

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using System.Data.SqlClient;
-
 namespace InventoryManagementSystem
 {
     public partial class Main : Form

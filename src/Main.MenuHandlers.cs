@@ -1,10 +1,6 @@
 using System;
-using System.Data.Sql;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Net.NetworkInformation;
-using System.IO;
 namespace InventoryManagementSystem
 {    
     public partial class Main : Form

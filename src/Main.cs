@@ -1,8 +1,5 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
-using System.Data.OleDb;
 
 namespace InventoryManagementSystem
 {

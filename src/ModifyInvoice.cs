@@ -2,11 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Data.OleDb;
-using System.Linq;
 using System.Windows.Forms;
-
-using System.Net.Mail;
-using System.Drawing.Printing;
 
 namespace InventoryManagementSystem
 {
@@ -47,9 +43,6 @@ namespace InventoryManagementSystem
         private IContainer components;
         #endregion
 
-        static string paidamt;
-        static string lbdis;
-        static string lbtax;
         public int branchid;
         static string taxtype;
         public ModifyInvoice()
@@ -79,7 +72,7 @@ namespace InventoryManagementSystem
                 cmd.Parameters.AddWithValue("@Invoiceno", invval);
                 taxtype = cmd.ExecuteScalar().ToString();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // taxtype is static: a missing invoice or a failed query must not leave the
                 // previous invoice's value.
@@ -99,7 +92,7 @@ namespace InventoryManagementSystem
                     lblstvtcharge.Text = cmd.ExecuteScalar().ToString();
                     comboBox1.Text = "Service Tax";
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                 }
             }
@@ -111,7 +104,7 @@ namespace InventoryManagementSystem
                     lblstvtcharge.Text = cmd.ExecuteScalar().ToString();
                     comboBox1.Text = "Vat";
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
 
                 }
@@ -137,8 +130,6 @@ namespace InventoryManagementSystem
             connection.Close();
         }
 
-        bool pay;
-
         #region Variables
         /// <summary>
         /// invval holds the invoice number loaded by FillData and is read by filltaxrate. Being
@@ -150,18 +141,9 @@ namespace InventoryManagementSystem
         float qt;
         float pr;
         float am;
-        int iid;
-        string qty;
-        string rate;
-        string amt;
-        int d;
         int tid;
 
         #endregion
-
-        int s;
-        string s1;
-        static string branchname;
 
         /// <summary>
         /// Loads one invoice, its customers and its item lines into ds and binds the controls to

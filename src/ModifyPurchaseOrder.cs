@@ -8,8 +8,6 @@ namespace InventoryManagementSystem
     public partial class ModifyPurchaseOrder : Form
     {
         private static Class1 cls = new Class1();
-        private int s;
-        private string s1;
         private bool ck;
         private static string n;
         private int q;
@@ -17,9 +15,6 @@ namespace InventoryManagementSystem
         private float r;
         private float a;
         private float dis;
-        private string qty;
-        private string rate;
-        private string amt;
         private float subtot;
         PurchaseOrderLineItem poitem = new PurchaseOrderLineItem();
         private OleDbDataAdapter daPurOrderDetails;
@@ -635,7 +630,7 @@ namespace InventoryManagementSystem
                 dis = float.Parse(dgv1[dgv1.Columns[4].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
                 a = float.Parse(dgv1[dgv1.Columns[5].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
             }
-            catch (Exception e1)
+            catch (Exception)
             {
                 MessageBox.Show("Please insert items first");
                 dgv1.Focus();
@@ -700,7 +695,7 @@ namespace InventoryManagementSystem
 
                     myOleDbCommand.ExecuteNonQuery();
                 }
-                catch (Exception e1)
+                catch (Exception)
                 {
                 }
 
@@ -872,7 +867,7 @@ namespace InventoryManagementSystem
                     cls.con.Close();
                 }
             }
-            catch (Exception e1)
+            catch (Exception)
             { }
         }
 
@@ -990,7 +985,7 @@ namespace InventoryManagementSystem
                 myOleDbCommand.ExecuteNonQuery();
                 myOleDbConnection.Close();
             }
-            catch (Exception w)
+            catch (Exception)
             {
             }
         }

@@ -19,10 +19,8 @@ namespace InventoryManagementSystem
         private static readonly Class1 cls = new Class1();
         private Notes nt = new Notes();
         private int s;
-        private string s1;
         private static string n;
         private int q; private float r, a;
-        private string qty, rate, amt;
         private float subtot;
 
         public NewPurchaseOrder()

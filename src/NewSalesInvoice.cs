@@ -1,7 +1,5 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
-using System.IO.Ports;
 using System.Data;
 using System.Data.OleDb;
 
@@ -11,16 +9,11 @@ namespace InventoryManagementSystem
     {
         private static Class1 cls = new Class1();
         public int branchid;
-        int s = 0;
-        string s1;
-        private static string branchname;
         int bid, tid;
-        private bool pay;
         OleDbDataReader dr;
         decimal tot;
         private static string tname, de;
         private float qt, pr, am;
-        private string qty, rate, amt;
         InvoiceLineItems soitem = new InvoiceLineItems();
         Discount discharge = new Discount();
         VAT vat = new VAT();

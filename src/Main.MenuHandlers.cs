@@ -35,7 +35,7 @@ namespace InventoryManagementSystem
                     // skips both the backup and the wipe.
                     if (fbd.ShowDialog() == DialogResult.OK)
                     {
-                        string path = fbd.SelectedPath.ToString();
+                        string path = fbd.SelectedPath;
 
 
                         // The backup runs before any delete. If the copy throws (file missing,

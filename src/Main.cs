@@ -750,7 +750,7 @@ namespace InventoryManagementSystem
 
                 if (fbd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    string fileOutput = fbd.SelectedPath.ToString();
+                    string fileOutput = fbd.SelectedPath;
                     // The backup is always written as BackUp.mdb in the chosen folder. Because the
                     // overwrite argument is true, each backup replaces the previous one there. Any
                     // I/O error is caught and its message is shown.

@@ -400,7 +400,6 @@ namespace InventoryManagementSystem
         {
             Int32 dig1, dig2, dig3;
             Int32 level = 0;
-            Int64 lastThree;
             Int32 threeDigits;
             string soFar = "";
             string place = "";
@@ -432,11 +431,10 @@ namespace InventoryManagementSystem
                 //Do Last Three .. then Do 2 .. then 2 
                 place = s.Length < numDigits ? s : s.Substring(s.Length - numDigits, numDigits);
                 threeDigits = int.Parse(place);
-                lastThree = threeDigits;
 
-                dig1 = (Int32)lastThree / 100;
-                dig2 = (Int32)(lastThree % 100) / 10;
-                dig3 = (Int32)(lastThree % 10);
+                dig1 = threeDigits / 100;
+                dig2 = (threeDigits % 100) / 10;
+                dig3 = threeDigits % 10;
 
                 // A group's scale word is added only when the group is non-zero, so 100005 gives
                 // "One Lakh Five only" with no "Thousand".
@@ -446,15 +444,15 @@ namespace InventoryManagementSystem
                     soFar = soFar.Trim();
                 }
 
-                if ((Int32)lastThree % 100 > 0)
+                if (threeDigits % 100 > 0)
                 {
                     // Values 1 to 19 have their own words in ones, so they are not split into tens
                     // and units.
-                    if (lastThree % 100 < 20)
-                        soFar = ones[(Int32)lastThree % 100] + " " + soFar;
+                    if (threeDigits % 100 < 20)
+                        soFar = ones[threeDigits % 100] + " " + soFar;
                     else
                     {
-                        if (ones[dig3].ToString() != "Zero")
+                        if (ones[dig3] != "Zero")
                         {
 
                             soFar = tens[dig2] + " " + ones[dig3] + " " + soFar;
@@ -710,7 +708,7 @@ namespace InventoryManagementSystem
                 st.ShowDialog();
                 if (st.ST() >= 0)
                 {
-                    lblstvtcharge.Text = (st.ST()).ToString();
+                    lblstvtcharge.Text = st.ST().ToString();
                 }
                 cls.con.Open();
                 cls.cmd.CommandText = "Select ST from Servicetax";
@@ -951,7 +949,7 @@ namespace InventoryManagementSystem
         private void btnaddpayment_Click(object sender, EventArgs e)
         {
             AddPayment addpay = new AddPayment();
-            addpay.details(txtinvoiceid.Text, (float.Parse(lblbalance.Text)));
+            addpay.details(txtinvoiceid.Text, float.Parse(lblbalance.Text));
             addpay.cust(bid);
             addpay.WindowState = FormWindowState.Normal;
 

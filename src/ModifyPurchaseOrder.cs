@@ -126,17 +126,9 @@ namespace InventoryManagementSystem
                     string tempstr = dgv1[5, j].Value.ToString();
                     if (txtshipping.Text == "")
                     {
-                        int tempshipping = 0;
-                        txtshipping.Text = tempshipping.ToString();
-                        float t = float.Parse(tempstr) - tempshipping;
-                        total = (float)(total + t);
+                        txtshipping.Text = "0";
                     }
-                    else
-                    {
-                        int tempshipping = 0;
-                        float t = float.Parse(tempstr) - tempshipping;
-                        total = (float)(total + t);
-                    }
+                    total = total + float.Parse(tempstr);
                     lblsubtotal.Text = total.ToString();
                     lblgtotal.Text = total.ToString();
                     lbltotal.Text = total.ToString();
@@ -309,7 +301,7 @@ namespace InventoryManagementSystem
                 str = (src.Length < n ? src : src.Substring(src.Length - n, n));
 
                 mod = int.Parse(str);
-                num1 = mod % 100; num2 = (int)mod / 100;
+                num1 = mod % 100; num2 = mod / 100;
                 dgts = mod % 10;
                 // The level label is added only when the group is non-zero. So 100000 gives "One
                 // Lakh only", with no empty "Thousand" in it.
@@ -324,7 +316,7 @@ namespace InventoryManagementSystem
                         retval = words0[num1] + " " + retval;
                     else
                     {
-                        if (words0[dgts].ToString() != "Zero")
+                        if (words0[dgts] != "Zero")
                             retval = words1[num1 / 10] + " " + words0[dgts] + " " + retval;
                         else
                         {
@@ -391,17 +383,9 @@ namespace InventoryManagementSystem
                     string temp = dgv1[5, i].Value.ToString();
                     if (txtshipping.Text == "")
                     {
-                        int tempshipping = 0;
-                        txtshipping.Text = tempshipping.ToString();
-                        float t = float.Parse(temp) - tempshipping;
-                        subtot = subtot + t;
+                        txtshipping.Text = "0";
                     }
-                    else
-                    {
-                        decimal tempshipping = 0;
-                        float t = float.Parse(temp) - (float)tempshipping;
-                        subtot = (float)(subtot + t);
-                    }
+                    subtot = subtot + float.Parse(temp);
 
                     lblsubtotal.Text = subtot.ToString();
                     lblgtotal.Text = subtot.ToString();
@@ -414,8 +398,7 @@ namespace InventoryManagementSystem
             // number to read.
             if (txtshipping.Text == "")
             {
-                int tempshipping = 0;
-                txtshipping.Text = tempshipping.ToString();
+                txtshipping.Text = "0";
             }
 
             lblsubtotal.Text = subtot.ToString();
@@ -589,17 +572,9 @@ namespace InventoryManagementSystem
                         string temp = dgv1[5, i].Value.ToString();
                         if (txtshipping.Text == "")
                         {
-                            int tempshipping = 0;
-                            txtshipping.Text = tempshipping.ToString();
-                            float t = float.Parse(temp) - tempshipping;
-                            subtot = subtot + t;
+                            txtshipping.Text = "0";
                         }
-                        else
-                        {
-                            int tempshipping = 0;
-                            float t = float.Parse(temp) - tempshipping;
-                            subtot = subtot + t;
-                        }
+                        subtot = subtot + float.Parse(temp);
                         lblsubtotal.Text = subtot.ToString();
                         lblgtotal.Text = subtot.ToString();
                         lbltotal.Text = subtot.ToString();
@@ -785,8 +760,8 @@ namespace InventoryManagementSystem
                 // The quantity and item id are read before the answer is checked. Nothing is
                 // changed unless the answer is Yes.
                 DialogResult r = MessageBox.Show("Are you sure to delete this record?", "Exit", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                int q = (int)int.Parse(dgv1[2, dgv1.CurrentCell.RowIndex].Value.ToString());
-                int iid = (int)int.Parse(dgv1[0, dgv1.CurrentCell.RowIndex].Value.ToString());
+                int q = int.Parse(dgv1[2, dgv1.CurrentCell.RowIndex].Value.ToString());
+                int iid = int.Parse(dgv1[0, dgv1.CurrentCell.RowIndex].Value.ToString());
                 if (r == DialogResult.Yes)
                 {
                     if (cls.con.State == System.Data.ConnectionState.Closed)
@@ -837,27 +812,17 @@ namespace InventoryManagementSystem
                     myOleDbConnection.Close();
 
                     int i;
-                    int n = 0;
 
                     string temp;
-                    float subtotal;
                     for (i = 0; i < dgv1.Rows.Count - 1; i++)
                     {
                         temp = dgv1[5, i].Value.ToString();
 
                         if (txtshipping.Text == "")
                         {
-                            n = 0;
-                            txtshipping.Text = n.ToString();
-                            subtotal = float.Parse(temp) - n;
-                            subtot = subtot + subtotal;
+                            txtshipping.Text = "0";
                         }
-                        else
-                        {
-                            n = 0;
-                            subtotal = float.Parse(temp) - n;
-                            subtot = subtot + subtotal;
-                        }
+                        subtot = subtot + float.Parse(temp);
                         lblsubtotal.Text = subtot.ToString();
                         lblgtotal.Text = subtot.ToString();
                         lbltotal.Text = subtot.ToString();

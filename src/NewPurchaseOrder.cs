@@ -127,7 +127,6 @@ namespace InventoryManagementSystem
             isNegative = inputNum < 0;
             if (isNegative)
             {
-                isNegative = true;
                 inputNum *= -1;
             }
             if (inputNum == 0)
@@ -166,7 +165,7 @@ namespace InventoryManagementSystem
                                   " " + tmp;
                         else
                         {
-                            if (onesStrings[n4].ToString() != "Zero")
+                            if (onesStrings[n4] != "Zero")
                                 tmp = tensStrings[n3] +
                                       " " + onesStrings[n4]
                                       + " " + tmp;
@@ -186,7 +185,7 @@ namespace InventoryManagementSystem
                 tmp = tmp.Trim() + " only";
                 if (isNegative)
                     tmp = "negative " + tmp;
-                return tmp.ToString();
+                return tmp;
             }
         }
 
@@ -337,8 +336,7 @@ namespace InventoryManagementSystem
             // An empty shipping box is set to 0 so the decimal.Parse below does not throw.
             if (txtshipping.Text == "")
             {
-                t = 0;
-                txtshipping.Text = t.ToString();
+                txtshipping.Text = "0";
             }
             lbltotal.Text = subtot.ToString();
             subt = decimal.Parse(lbltotal.Text);

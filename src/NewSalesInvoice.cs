@@ -311,7 +311,7 @@ namespace InventoryManagementSystem
                     if (twoDigits < 20) result = words[twoDigits] + " " + result;
                     else
                     {
-                        if (words[digit].ToString() != "Zero")
+                        if (words[digit] != "Zero")
                             result = tens1[tens] + " " + words[digit] + " " + result;
                         else
                         {

@@ -498,12 +498,12 @@ namespace InventoryManagementSystem
                     return;
                 }
             }
-            SearchUser newuser = new SearchUser();
-            newuser.MdiParent = this;
+            SearchUser searchuser = new SearchUser();
+            searchuser.MdiParent = this;
             // The three users flags select modify, view or delete by position. MdiParent is set
             // before the flags here, an order that has no visible effect on the result.
-            newuser.users(true, false, false);
-            newuser.Show();
+            searchuser.users(true, false, false);
+            searchuser.Show();
         }
 
         private void viewUserToolStripMenuItem_Click(object sender, EventArgs e)
@@ -525,10 +525,10 @@ namespace InventoryManagementSystem
                     return;
                 }
             }
-            SearchUser newuser = new SearchUser();
-            newuser.MdiParent = this;
-            newuser.users(false, true, false);
-            newuser.Show();
+            SearchUser searchuser = new SearchUser();
+            searchuser.MdiParent = this;
+            searchuser.users(false, true, false);
+            searchuser.Show();
         }
 
         private void deleteUserToolStripMenuItem_Click(object sender, EventArgs e)
@@ -550,10 +550,10 @@ namespace InventoryManagementSystem
                     return;
                 }
             }
-            SearchUser newuser = new SearchUser();
-            newuser.MdiParent = this;
-            newuser.users(false, false, true);
-            newuser.Show();
+            SearchUser searchuser = new SearchUser();
+            searchuser.MdiParent = this;
+            searchuser.users(false, false, true);
+            searchuser.Show();
         }
 
         #endregion
@@ -626,9 +626,9 @@ namespace InventoryManagementSystem
                     return;
                 }
             }
-            Ledgers newvendor = new Ledgers();
-            newvendor.MdiParent = this;
-            newvendor.Show();
+            Ledgers ledgers = new Ledgers();
+            ledgers.MdiParent = this;
+            ledgers.Show();
         }
 
         private void paymentToolStripMenuItem_Click(object sender, EventArgs e)
@@ -650,9 +650,9 @@ namespace InventoryManagementSystem
                     return;
                 }
             }
-            Payment newvendor = new Payment();
-            newvendor.MdiParent = this;
-            newvendor.Show();
+            Payment payment = new Payment();
+            payment.MdiParent = this;
+            payment.Show();
         }
 
         private void ReceiptToolStripMenuItem_Click(object sender, EventArgs e)
@@ -674,9 +674,9 @@ namespace InventoryManagementSystem
                     return;
                 }
             }
-            Receipt newvendor = new Receipt();
-            newvendor.MdiParent = this;
-            newvendor.Show();
+            Receipt receipt = new Receipt();
+            receipt.MdiParent = this;
+            receipt.Show();
         }
 
         private void detailsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -698,9 +698,9 @@ namespace InventoryManagementSystem
                     return;
                 }
             }
-            AccountsDetails newvendor = new AccountsDetails();
-            newvendor.MdiParent = this;
-            newvendor.Show();
+            AccountsDetails details = new AccountsDetails();
+            details.MdiParent = this;
+            details.Show();
         }
 
         private void balanceAsPerLedgerToolStripMenuItem_Click(object sender, EventArgs e)
@@ -722,9 +722,9 @@ namespace InventoryManagementSystem
                     return;
                 }
             }
-            Balance newvendor = new Balance();
-            newvendor.MdiParent = this;
-            newvendor.Show();
+            Balance balance = new Balance();
+            balance.MdiParent = this;
+            balance.Show();
         }
 
         private void helpTopicsToolStripMenuItem_Click_1(object sender, EventArgs e)

@@ -528,8 +528,7 @@ namespace InventoryManagementSystem
         /// </summary>
         private void Main_MdiChildActivate(object sender, EventArgs e)
         {
-            System.Windows.Forms.Form ac = this.ActiveMdiChild;
-            if (ac == null)
+            if (ActiveMdiChild == null)
             {
                 panel2.Visible = true;
                 linkLabel8.Visible = true;

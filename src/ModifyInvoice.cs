@@ -588,7 +588,7 @@ namespace InventoryManagementSystem
             OleDbConnection con = null;
             OleDbCommand cmd1 = null;
             String sql = null;
-            OleDbParameter param = new OleDbParameter();
+            OleDbParameter param;
             con = new OleDbConnection(cls.con.ConnectionString);
             con.Open();
             cmd1 = new OleDbCommand(sql, con);

@@ -470,10 +470,7 @@ namespace InventoryManagementSystem
 
         private void monthCalendar2_DateChanged(object sender, DateRangeEventArgs e)
         {
-            DateTime message;
-            message = monthCalendar2.SelectionStart;
-            string messageshow = message.ToString();
-            txtrdate.Text = messageshow;
+            txtrdate.Text = monthCalendar2.SelectionStart.ToString();
         }
 
         private void btnOK_Click(object sender, EventArgs e)
@@ -541,8 +538,6 @@ namespace InventoryManagementSystem
                 myOleDbConnection.Open();
                 myOleDbCommand = new OleDbCommand(sqlSelect, myOleDbConnection);
 
-
-                parameter = new OleDbParameter();
                 // Adding a line raises the item's stock by the ordered quantity.
                 myOleDbCommand.CommandText = "Update Items Set Stocked=Stocked+@Stocked where ItemID=@ItemId";
                 myOleDbCommand.Parameters.Clear();
@@ -632,9 +627,6 @@ namespace InventoryManagementSystem
 
             myOleDbConnection.Open();
             myOleDbCommand = new OleDbCommand(sqlSelect, myOleDbConnection);
-
-
-            parameter = new OleDbParameter();
 
 
             if (poitem.itemid() != 0 && poitem.qty() != 0 && poitem.Amt() != 0.0)
@@ -747,10 +739,7 @@ namespace InventoryManagementSystem
 
         private void monthCalendar1_DateChanged(object sender, DateRangeEventArgs e)
         {
-            DateTime message;
-            message = monthCalendar1.SelectionStart;
-            string messageshow = message.ToString();
-            txtdate.Text = messageshow;
+            txtdate.Text = monthCalendar1.SelectionStart.ToString();
         }
 
         private void deleteitem()
@@ -798,9 +787,6 @@ namespace InventoryManagementSystem
                     myOleDbConnection.Open();
                     //Then you create an OleDbCommand object
                     myOleDbCommand = new OleDbCommand(sqlSelect, myOleDbConnection);
-
-
-                    parameter = new OleDbParameter();
 
                     // Removing a line lowers the item's stock by that line's quantity. This
                     // reverses the increase made when the line was added.
@@ -908,7 +894,7 @@ namespace InventoryManagementSystem
 
 
                 myOleDbCommand = new OleDbCommand(sqlSelect, myOleDbConnection);
-                OleDbParameter parameter = new OleDbParameter();
+                OleDbParameter parameter;
 
 
                 // Parameters are added below in the same order as this SET list, because OleDb
@@ -981,7 +967,7 @@ namespace InventoryManagementSystem
 
 
                 myOleDbCommand = new OleDbCommand(sqlSelect, myOleDbConnection);
-                OleDbParameter parameter = new OleDbParameter();
+                OleDbParameter parameter;
 
 
                 // Saves the header fields. Excise goes into Tg_Tax1, VAT into Tg_Tax2 and CST into
@@ -998,8 +984,7 @@ namespace InventoryManagementSystem
                 }
                 parameter = new OleDbParameter("@RequiredDate", txtrdate.Text);
                 myOleDbCommand.Parameters.Add(parameter);
-                string opo = "0";
-                parameter = new OleDbParameter("@Filled", opo);
+                parameter = new OleDbParameter("@Filled", "0");
                 myOleDbCommand.Parameters.Add(parameter);
 
                 parameter = new OleDbParameter("@Filled_date", System.DateTime.Now.ToShortDateString());

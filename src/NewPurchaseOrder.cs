@@ -258,7 +258,7 @@ namespace InventoryManagementSystem
 
         private void textBox2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 cmbvendorname.Focus();
             }
@@ -266,7 +266,7 @@ namespace InventoryManagementSystem
 
         private void cmbvendorname_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 dgv1.Focus();
             }
@@ -278,12 +278,12 @@ namespace InventoryManagementSystem
         /// </summary>
         private void ckfind_CheckedChanged(object sender, EventArgs e)
         {
-            var newvendor = new SearchVendor();
-            newvendor.WindowState = FormWindowState.Normal;
-            newvendor.srv(true);
-            newvendor.ShowDialog();
-            label7.Text = newvendor.vid().ToString();
-            cmbvendorname.SelectedValue = newvendor.vid();
+            var searchvendor = new SearchVendor();
+            searchvendor.WindowState = FormWindowState.Normal;
+            searchvendor.srv(true);
+            searchvendor.ShowDialog();
+            label7.Text = searchvendor.vid().ToString();
+            cmbvendorname.SelectedValue = searchvendor.vid();
         }
 
         public void vid(int id)
@@ -674,17 +674,10 @@ namespace InventoryManagementSystem
                     cls.con.Open();
                     cls.cmd.ExecuteNonQuery();
                     cls.con.Close();
-                    var myConn = new OleDbConnection();
-                    var myComm = new OleDbCommand();
-                    string SQLString = null;
-                    myConn = new OleDbConnection(cls.con.ConnectionString);
+                    var myConn = new OleDbConnection(cls.con.ConnectionString);
                     myConn.Open();
-                    myComm = new OleDbCommand(SQLString, myConn);
-                    var param1 = new OleDbParameter();
-                    myComm.CommandText = "Update Items Set Stocked=Stocked+@Stocked where ItemID=@ItemID";
-                    myComm.Parameters.Clear();
-                    param1 = new OleDbParameter("@Stocked", dgv1[2, i].Value.ToString());
-                    myComm.Parameters.Add(param1);
+                    var myComm = new OleDbCommand("Update Items Set Stocked=Stocked+@Stocked where ItemID=@ItemID", myConn);
+                    myComm.Parameters.Add(new OleDbParameter("@Stocked", dgv1[2, i].Value.ToString()));
                     myComm.Parameters.Add(new OleDbParameter("@ItemID", dgv1[0, i].Value.ToString()));
                     myComm.ExecuteNonQuery();
                     myConn.Close();

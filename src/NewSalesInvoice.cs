@@ -247,7 +247,7 @@ namespace InventoryManagementSystem
             select.WindowState= FormWindowState.Normal;
             select.src(true);
 
-            DialogResult drr = select.ShowDialog();
+            select.ShowDialog();
 
 
             // The value is the number that the CustomerID member holds. If no match is found,

@@ -550,7 +550,7 @@ namespace InventoryManagementSystem
         {
             try
             {
-                tname = dgv1[dgv1.Columns[2].Index, dgv1.CurrentCell.RowIndex].Value.ToString();
+                tname = dgv1[2, dgv1.CurrentCell.RowIndex].Value.ToString();
                 // Column 1 is the line's own Id; the dialog takes the item's id, found by its name.
                 if (cls.con.State == ConnectionState.Closed)
                 {
@@ -560,10 +560,10 @@ namespace InventoryManagementSystem
                 cls.cmd.Parameters.Clear();
                 cls.cmd.Parameters.AddWithValue("@ItemName", tname);
                 tid = Convert.ToInt32(cls.cmd.ExecuteScalar());
-                de = dgv1[dgv1.Columns[3].Index, dgv1.CurrentCell.RowIndex].Value.ToString();
-                qt = float.Parse(dgv1[dgv1.Columns[4].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
-                pr = float.Parse(dgv1[dgv1.Columns[5].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
-                am = float.Parse(dgv1[dgv1.Columns[6].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
+                de = dgv1[3, dgv1.CurrentCell.RowIndex].Value.ToString();
+                qt = float.Parse(dgv1[4, dgv1.CurrentCell.RowIndex].Value.ToString());
+                pr = float.Parse(dgv1[5, dgv1.CurrentCell.RowIndex].Value.ToString());
+                am = float.Parse(dgv1[6, dgv1.CurrentCell.RowIndex].Value.ToString());
             }
             catch (Exception)
             {
@@ -610,7 +610,7 @@ namespace InventoryManagementSystem
                 param = new OleDbParameter("@invoiceid", txtinvoiceid.Text);
                 cmd1.Parameters.Add(param);
                 param = new OleDbParameter("@Id", OleDbType.Integer);
-                param.Value = dgv1[dgv1.Columns[1].Index, dgv1.CurrentCell.RowIndex].Value.ToString();
+                param.Value = dgv1[1, dgv1.CurrentCell.RowIndex].Value.ToString();
                 cmd1.Parameters.Add(param);
                 cmd1.ExecuteNonQuery();
                 cls.con.Close();

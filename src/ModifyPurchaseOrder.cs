@@ -593,12 +593,12 @@ namespace InventoryManagementSystem
                 // Captures the selected row's original values. q and iid are needed after the
                 // dialog to work out the stock difference and the line to update. If no row is
                 // selected, the message below is shown and nothing is edited.
-                iid = int.Parse(dgv1[dgv1.Columns[0].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
-                n = dgv1[dgv1.Columns[1].Index, dgv1.CurrentCell.RowIndex].Value.ToString();
-                q = int.Parse(dgv1[dgv1.Columns[2].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
-                r = float.Parse(dgv1[dgv1.Columns[3].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
-                dis = float.Parse(dgv1[dgv1.Columns[4].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
-                a = float.Parse(dgv1[dgv1.Columns[5].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
+                iid = int.Parse(dgv1[0, dgv1.CurrentCell.RowIndex].Value.ToString());
+                n = dgv1[1, dgv1.CurrentCell.RowIndex].Value.ToString();
+                q = int.Parse(dgv1[2, dgv1.CurrentCell.RowIndex].Value.ToString());
+                r = float.Parse(dgv1[3, dgv1.CurrentCell.RowIndex].Value.ToString());
+                dis = float.Parse(dgv1[4, dgv1.CurrentCell.RowIndex].Value.ToString());
+                a = float.Parse(dgv1[5, dgv1.CurrentCell.RowIndex].Value.ToString());
             }
             catch (Exception)
             {
@@ -633,7 +633,7 @@ namespace InventoryManagementSystem
             {
                 // A line is identified by the order id together with its old ItemId. This lets the
                 // dialog change the item on an existing line.
-                string olditemid = dgv1[dgv1.Columns[0].Index, dgv1.CurrentCell.RowIndex].Value.ToString();
+                string olditemid = dgv1[0, dgv1.CurrentCell.RowIndex].Value.ToString();
                 myOleDbCommand.CommandText = "Update PurchaseOrderDetails Set ItemId=@ItemID,Qty=@qty,Rate=@rate,Discount=@Discount Where PurOrderId=@PurOrderId and ItemId=@OldItemID";
 
                 try

@@ -381,10 +381,10 @@ namespace InventoryManagementSystem
         {
             try
             {
-                n = dgv1[dgv1.Columns[1].Index, dgv1.CurrentCell.RowIndex].Value.ToString();
-                q = int.Parse(dgv1[dgv1.Columns[2].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
-                r = float.Parse(dgv1[dgv1.Columns[3].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
-                a = float.Parse(dgv1[dgv1.Columns[4].Index, dgv1.CurrentCell.RowIndex].Value.ToString());
+                n = dgv1[1, dgv1.CurrentCell.RowIndex].Value.ToString();
+                q = int.Parse(dgv1[2, dgv1.CurrentCell.RowIndex].Value.ToString());
+                r = float.Parse(dgv1[3, dgv1.CurrentCell.RowIndex].Value.ToString());
+                a = float.Parse(dgv1[4, dgv1.CurrentCell.RowIndex].Value.ToString());
                 poitem.filldataedit(n, q, r, a);
                 poitem.ShowDialog();
                 dgv1.Rows.RemoveAt(dgv1.CurrentRow.Index);

@@ -387,13 +387,13 @@ namespace InventoryManagementSystem
         {
             try
             {
-                tid = int.Parse(dgv1[this.dgv1.Columns[1].Index, this.dgv1.CurrentCell.RowIndex].Value.ToString());
+                tid = int.Parse(dgv1[1, dgv1.CurrentCell.RowIndex].Value.ToString());
                 
-                tname = dgv1[this.dgv1.Columns[2].Index, this.dgv1.CurrentCell.RowIndex].Value.ToString();
-                de = dgv1[this.dgv1.Columns[3].Index, this.dgv1.CurrentCell.RowIndex].Value.ToString();
-                qt = float.Parse(dgv1[this.dgv1.Columns[4].Index, this.dgv1.CurrentCell.RowIndex].Value.ToString());
-                pr = float.Parse(dgv1[this.dgv1.Columns[5].Index, this.dgv1.CurrentCell.RowIndex].Value.ToString());
-                am = float.Parse(dgv1[this.dgv1.Columns[6].Index, this.dgv1.CurrentCell.RowIndex].Value.ToString());
+                tname = dgv1[2, dgv1.CurrentCell.RowIndex].Value.ToString();
+                de = dgv1[3, dgv1.CurrentCell.RowIndex].Value.ToString();
+                qt = float.Parse(dgv1[4, dgv1.CurrentCell.RowIndex].Value.ToString());
+                pr = float.Parse(dgv1[5, dgv1.CurrentCell.RowIndex].Value.ToString());
+                am = float.Parse(dgv1[6, dgv1.CurrentCell.RowIndex].Value.ToString());
 
                 soitem.filldataedit(tid, de, qt, pr, am);
 
